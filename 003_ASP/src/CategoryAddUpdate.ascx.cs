@@ -1,0 +1,470 @@
+using System;
+using System.Data;
+using System.Collections;
+using System.IO;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Xml;
+using System.Xml.Xsl;
+using System.Collections.Generic;
+using Resources;
+using System.Web.Configuration;
+
+[ControlTypeGuid("DB3A7E74-1090-488F-B656-E50645BCFFD5")]
+public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
+{
+    public void LoadMenus()
+    {
+        string strMenuTypes = GetMenuTypes();
+        dropMenuTypes.Attributes.Add("menuTypes",strMenuTypes);
+
+        string strMenus = GetMenuTypes("id");
+        dropLinkMenus.Attributes.Add("menuTypes",strMenus);
+
+        if (dropMenuTypes.Items.Count <= 0)
+        {
+            dropMenuTypes.DataSource = GetMenu(Util.AdminLocalPath+"/Xml/Menu.xml.config");
+            dropMenuTypes.DataTextField = "MenuViTitle";
+            dropMenuTypes.DataValueField = "MenuName";
+            dropMenuTypes.DataBind();
+        }
+    }
+    
+    public string GetMenuTypes()
+    {
+        return GetMenuTypes("title");
+    }
+    
+    /*
+    * Desc: Lấy các menu.
+    * Return: string
+    */
+    public string GetMenuTypes(string type) 
+    {
+        string strMenu = "";
+        List<MenuBase> arrMenu = GetMenu(Util.AdminLocalPath+"/Xml/Menu.xml.config");
+        for(int i=0;i < arrMenu.Count;++i)
+        {
+            if(i < arrMenu.Count - 1)
+            {
+                if(type == "title")
+                {
+                    strMenu += arrMenu[i].MenuViTitle + "|";
+                }
+                else if(type == "id")
+                {
+                    strMenu += arrMenu[i].MenuName + "|";
+                }
+            }
+            else
+            {
+                if(type == "title")
+                {
+                    strMenu += arrMenu[i].MenuViTitle;
+                }
+                else if(type == "id")
+                {
+                    strMenu += arrMenu[i].MenuName;
+                }
+            }
+        }
+        
+        return strMenu;
+    }
+    
+    /*
+     * Desc: get template.
+     */
+    public string GetTemplate() 
+    {
+        if(dpTemplateNames.SelectedItem != null)
+        {
+            return dpTemplateNames.SelectedItem.Value.ToString();
+        }
+        return "";
+    }
+    
+    protected void dpTemplateNames_Init(object sender, EventArgs e) 
+    {
+        dpTemplateNames.Items.Clear();
+		TemplateController tc = new TemplateController();
+        List<TemplateInfo> arrTmpl = tc.GetByType("Content Template");
+    }
+    
+    #region Properties
+    public Hashtable AdminRoles
+    {
+        get
+        {
+            Hashtable hstbl = null;
+            if (Session["AdminRoles"] != null)
+                try { hstbl = (Hashtable)Session["AdminRoles"]; }
+                catch { }
+             
+            return hstbl;
+        }
+        set { Session["AdminRoles"] = value; }
+    }
+
+    public Hashtable Roles
+    {
+        get
+        {
+            Hashtable hstbl = null;
+            if (Session["RolesCodition"] != null)
+                try { hstbl = (Hashtable)Session["RolesCodition"]; }
+                catch { }
+            
+            return hstbl;
+        }
+        set { Session["RolesCodition"] = value; }
+    }
+    
+    void SaveInformationToCategoryXmlFile(bool isUpdate,string strAdditionalSecionGuid)
+    {
+        if (!isUpdate)
+        {
+            lblTitle.Text = strings.AddNew_Text +" "+ Resources.strings.Category_Text;
+            GeneralFunctions.log("CreateUpdateCategoryModule.aspx", "Add new " + txtCategoryID.Text + " <br/>");
+        }
+        else
+        {
+            GeneralFunctions.log("CreateUpdateCategoryModule.aspx", "Update " + txtCategoryID.Text + " <br/>");
+            //Mo file Category.xml.config ra
+            XmlDocument xdocNews = new XmlDocument();
+            string fileXml = GetXmlFileName();
+            xdocNews.Load(Server.MapPath(fileXml));
+            
+            if (xdocNews.DocumentElement.GetAttribute("guid") != strAdditionalSecionGuid)
+            {
+            	xdocNews.DocumentElement.SetAttribute("guid", strAdditionalSecionGuid);
+            }
+            
+            //xoa thong tin trong file xml trước
+            XmlNode nodeDel = xdocNews.SelectSingleNode("/categories/" + txtCategoryID.Text);
+            if (nodeDel != null && nodeDel.ParentNode != null)
+                nodeDel.ParentNode.RemoveChild(nodeDel);
+
+            string fileXmlSecLink = "";
+            if (strParentCategoryID == "0" || dropParentCategories.SelectedValue == "root")
+            {
+                fileXmlSecLink = "/Xml/Categories.xml.config";
+            }
+            else
+            {
+                fileXmlSecLink = GetSecLinkFilePath(strParentCategoryID);
+            }
+            XmlDocument xdocSecLink = new XmlDocument();
+            xdocSecLink.Load(Server.MapPath(fileXmlSecLink));
+            //xoa thong tin trong file xml trước
+            XmlNode node = xdocSecLink.SelectSingleNode("/seclinks/category[@guid='" + strGuid + "']");
+            if (node != null && node.ParentNode != null)
+                node.ParentNode.RemoveChild(node);
+            xdocSecLink.Save(Server.MapPath(fileXmlSecLink));
+
+        }
+
+        string fileXsl = Server.MapPath("~/Xml/Category_.xsl.config");
+        XslCompiledTransform xslt = Xml.CreateXslTransform(fileXsl);
+        XmlDocument docOption = new XmlDocument();
+        //Them thong tin
+        XslCompiledTransform xsltOption = Util.CreateXslTransformForFile("OptionXml.xslt");
+        // Khi user click check Add then go next button
+        if (Request.Form["checkAddGoNextHidden"] != null)
+        {
+            option.CheckAddGoNext = (string)Request.Form["checkAddGoNextHidden"] == "true";
+        }
+        // Tao bien chua cac tham so cau hinh
+        XsltArgumentList xslargs = new XsltArgumentList();
+        xslargs.AddParam("getThis", "",  option.GetXml());
+        xslargs.AddParam("securityKey", "", (string)HttpContext.Current.Session["SecurityKey"]);
+        xslargs.AddParam("serverName", "", Util.GetServerName());
+        xslargs.AddParam("adminPath", "", option.AdminPath);
+        xslargs.AddParam("imgFolder", "", Util.AdminLocalPath + Util.FILE_PATH_SEPARATOR + "Images");
+        xslargs.AddParam("mediaFolder", "", Util.AdminLocalPath + Util.FILE_PATH_SEPARATOR + "Media");
+        xslargs.AddParam("language", "", Util.Session("language"));
+        xslargs.AddParam("shortLanguage", "", GeneralFunctions.ShortLanguage(Util.Session("language")));
+        xslargs.AddParam("useHtml", "",  "True");
+        xslargs.AddParam("browseServerScript", "", "");
+        xslargs.AddParam("doEditSection", "",  "False");
+        xslargs.AddParam("loginAs", "", Util.Session("userName"));
+        xslargs.AddParam("userID", "", Util.Session("userID"));
+        xslargs.AddParam("nowDate", "", DateTime.Now.ToString());
+        xslargs.AddParam("siteId", "", Util.GetSiteId());
+        if (dpTemplateNames.SelectedItem == null)
+        {
+            xslargs.AddParam("settingContentTemplate", "", "");
+        }
+        else
+        {
+            xslargs.AddParam("settingContentTemplate", "", dpTemplateNames.SelectedItem.Value);
+        }
+        // Load thong tin can the vao VirtualFile
+        docOption.LoadXml(Util.ApplyXslTransform(docOption.OuterXml, xsltOption, xslargs));
+
+        XmlDocument doc = Util.LoadAccordingLang(Server.MapPath("~/Xml/Category.xml.config"));
+
+        //Them thong tin vao file Category.xml.config
+        XmlNode SectionNode = doc.SelectSingleNode("/categories").SelectSingleNode("/sections/section[@guid='" + dropSections.SelectedValue + "']");
+        XmlElement child1 = doc.CreateElement("category");
+        child1.SetAttribute("guid", strGuid);
+        child1.SetAttribute("parentid", strParentCategoryID);//ParentID hiện chỉ nhận parentid giá trị id
+        child1.SetAttribute("enabled", bEnable.ToString());
+        child1.SetAttribute("sectionid", dropSections.SelectedValue.ToString());
+        child1.SetAttribute("template", dpTemplateNames.SelectedValue.ToString());
+        child1.SetAttribute("order", "0");
+        child1.SetAttribute("enTitle", txtCategoryEnTitle.Text);
+        child1.SetAttribute("viTitle", txtCategoryViTitle.Text);
+        child1.SetAttribute("enDescription", "");
+        child1.SetAttribute("viDescription", "");
+        child1.SetAttribute("isPublic", radioIsPublic.Checked.ToString());
+        child1.SetAttribute("rolesID",hdRoleGuids.Value);
+        child1.SetAttribute("linktomenu", "False");
+        child1.SetAttribute("menutype", "");
+        child1.SetAttribute("menuid", "");
+        child1.SetAttribute("owner", txtCategoryAlias.Text);
+        child1.SetAttribute("image", HiddenCategoryImageUrl.Value);
+        child1.SetAttribute("imagevideo", "");
+        child1.SetAttribute("sortcontentby", dropSortContentBy.SelectedValue);
+        child1.SetAttribute("sortcontentdirection", radioSortDirection.SelectedValue);
+       
+        string xml = "";
+        xml = xml + "<seotitle vi=\"" + txtSeoTitle.Text.Replace("\"", "&quot;") + "\"></seotitle>";
+        xml = xml + "<seodescription vi=\"" + txtSeoDescription.Text.Replace("\"", "&quot;") + "\"></seodescription>";
+        xml = xml + "<seokeywords vi=\"" + txtSeoKeywords.Text.Replace("\"", "&quot;") + "\"></seokeywords>";
+        child1.SetAttribute("seo", xml);
+
+        SectionNode.AppendChild(child1);
+        //Add into Category.xml.config
+        Util.SaveXmlDoc(doc, Server.MapPath("~/Xml/Category.xml.config"));
+        //Save into Category_Number.xml.config
+        string filePath = Util.AdminLocalPath + Util.FILE_PATH_SEPARATOR + "Xml" + Util.FILE_PATH_SEPARATOR;
+        int intCatID = (int)Util.CIntDef(txtCategoryID.Text, 0);
+        int intParentCatId = (int)Util.CIntDef(dropParentCategories.SelectedValue, 0); // Them vao parentID
+
+        string strParentCatId = "";
+
+        if (intParentCatId == 0)
+            strParentCatId="";
+        else
+            strParentCatId = "_" + intParentCatId.ToString();
+
+        string strFileNameXml = Server.MapPath("~" + filePath + "Category_" + intCatID.ToString() + strParentCatId + ".xml.config");
+
+        string strXmlContent = Util.ApplyXslTransform(docOption.OuterXml, xslt, xslargs);
+
+        Util.SaveContentToFile(strXmlContent, strFileNameXml);
+
+        strFileNameXml = GetXmlFileName();
+        
+        xmlParseEx.XSLTFileName = Server.MapPath("~/Xml/Section.xslt.config");
+        xmlParseEx.XMLFileName = Server.MapPath(strFileNameXml);
+
+        // LOI: Root not found, nghia la file xsl.config sai cau truc
+        xmlParseEx.Transform("0*" + dropGuestMenus.SelectedValue + "*");
+
+        string s = xmlParseEx.Html.Message.ToString();
+        StreamWriter objStreamWriter = System.IO.File.CreateText(Server.MapPath(strFileNameXml));
+        objStreamWriter.WriteLine(s);
+        objStreamWriter.Close();
+        
+        Util.OutCacheFlag = true; 
+    }
+    #endregion
+    
+    /*
+     * Add into SecLinks.xml.config, Categories.xml.config files.
+     */
+    private void AddIntoSectionLinkXmlFile(bool isUpdate)
+    {
+        string strParentCategoryID = dropParentCategories.SelectedValue;
+        string strGuid = Guid.NewGuid().ToString();
+        string fileXmlSecLink = "";
+        bool bEnable = radioIsPublic.Checked;
+        if (Request.Form["ctl00$ctl18$cb_enabled"] == null) bEnable = false; 
+        if (strParentCategoryID == "0" || dropParentCategories.SelectedValue == "root")
+        {
+            fileXmlSecLink = "/Xml/Categories.xml.config";
+        }
+        else
+        {
+            fileXmlSecLink = GetSecLinkFilePath(strParentCategoryID);
+        }
+
+        XmlDocument xdocSecLink = new XmlDocument();
+        xdocSecLink.Load(Server.MapPath(fileXmlSecLink));
+        XmlElement rootNode = xdocSecLink.CreateElement("category");
+        rootNode.SetAttribute("guid", strGuid);
+        rootNode.SetAttribute("sectionid", dropSections.SelectedValue.ToString());
+        rootNode.SetAttribute("seclinks", radioApplyChilrenNodes.Checked.ToString());
+        rootNode.SetAttribute("ViewOrder", "0");
+        rootNode.SetAttribute("enTitle", txtCategoryEnTitle.Text);
+        rootNode.SetAttribute("viTitle", txtCategoryViTitle.Text);
+        rootNode.SetAttribute("enDescription", "");
+        rootNode.SetAttribute("viDescription", "");
+        rootNode.SetAttribute("rolesID", hdRoleGuids.Value);
+        rootNode.SetAttribute("isPublic", radioIsPublic.Checked.ToString());   
+        rootNode.SetAttribute("enabled", bEnable.ToString());         
+        if (radioIsPublic.Checked == false)
+        {
+            string strOutXml = CategoryController.GetCategoryTreeXmlOfAdmin(Server.MapPath("~/Xml/Categories.xml.config"));
+            string xmldoc = @"<nodes>" + strOutXml + @"</nodes>";
+            string xPath = @"/nodes/node/" + strOutXml;
+            List<String> roles = Util.GetUserRoles(xmldoc, xPath);
+
+            hdRoleGuids.Value = GrantSpecialPermessionAccess(roles);
+
+        }
+        rootNode.SetAttribute("menuid", dropLinkMenus.SelectedValue);
+        rootNode.SetAttribute("menutype", dropMenuTypes.SelectedItem.Value);
+        rootNode.SetAttribute("linktomenu", (dropMenuTypes.SelectedItem.Value == "none") ? "False" : "True");
+
+        xdocSecLink.SelectSingleNode("seclinks").AppendChild(rootNode);
+        xdocSecLink.Save(Server.MapPath(fileXmlSecLink));
+
+        //Update Categories.xml.config
+        XmlDocument xdocCategories = new XmlDocument();
+        xdocCategories.Load(Server.MapPath("~/Xml/Categories.xml.config"));
+        XmlElement rootNode1 = xdocCategories.CreateElement("category");
+        rootNode1.SetAttribute("guid", strGuid);
+        rootNode1.SetAttribute("newsid", txtCategoryID.Text);
+        rootNode1.SetAttribute("parentid", strParentCategoryID);
+        rootNode1.SetAttribute("sectionid", dropSections.SelectedValue.ToString());
+        rootNode1.SetAttribute("seclinks", radioApplyChilrenNodes.Checked.ToString());
+        rootNode1.SetAttribute("ViewOrder", "0");
+        rootNode1.SetAttribute("enTitle", txtCategoryEnTitle.Text);
+        rootNode1.SetAttribute("viTitle", txtCategoryViTitle.Text);
+        rootNode1.SetAttribute("image", HiddenCategoryImageUrl.Value);
+        rootNode1.SetAttribute("enDescription", "");
+        rootNode1.SetAttribute("viDescription", "");
+        rootNode1.SetAttribute("rolesID",hdRoleGuids.Value);
+        rootNode1.SetAttribute("isPublic", radioIsPublic.Checked.ToString());
+        rootNode1.SetAttribute("enabled", bEnable.ToString());          
+        if (radioIsPublic.Checked == false)
+        {
+            string strOutXml = CategoryController.GetCategoryTreeXmlOfAdmin(Server.MapPath("~/Xml/Categories.xml.config"));
+            string xmldoc = @"<nodes>" + strOutXml + @"</nodes>";
+            string xPath = @"/nodes/node/" + strOutXml;
+            List<String> roles = Util.GetUserRoles(xmldoc, xPath);
+            hdRoleGuids.Value = GrantSpecialPermessionAccess(roles);
+        }
+
+        xdocCategories.SelectSingleNode("categories").AppendChild(rootNode1);
+        xdocCategories.Save(Server.MapPath("~/Xml/Categories.xml.config"));
+
+        // Save into Category_n.xml.config file
+        int intCatID = (int)Util.CIntDef(txtCategoryID.Text, 0);
+        int intParCatId = (int)Util.CIntDef(strParentCategoryID, 0);
+        string fileXml = @"~/Xml/Category_"+intCatID.ToString()+".xml.config";
+        if (intParCatId > 0)
+            fileXml = @"~/Xml/Category_" + intCatID.ToString() + "_" + intParCatId.ToString() + ".xml.config";
+
+        XmlDocument xdocNews = new XmlDocument();
+        xdocNews.Load(Server.MapPath(fileXml));
+        xdocNews.DocumentElement.SetAttribute("guid", strGuid);
+        xdocNews.Save(Server.MapPath(fileXml));
+    }
+
+    private static string GetSecLinkFilePath(string parentCategoryID)
+    {
+        string fileName = "Category_" + parentCategoryID + "_SecLinks.xml.config";
+        if (Path.GetFileName(fileName) != fileName)
+            throw new ArgumentException("Invalid parent category.", "parentCategoryID");
+        return "/Xml/" + fileName;
+    }
+
+    //kiem tra ton tai ID va Alias 
+    private string CheckExistIDorAlias()
+    {
+        DataTable dt = new DataTable();
+
+        Util.ConnectDatabase();
+        if (Util.databaseStatus == "OK" && dropSections.SelectedValue != "0")
+        {
+            bool flgIsAlive = false;
+            string strID = txtCategoryID.Text;
+
+            if (strID != "0")
+            {
+                XmlDocument xdoc = new XmlDocument();
+                xdoc.Load(Server.MapPath("~/Xml/Sections.xml.config"));
+                string strIDSection = "-";
+                if (strID.IndexOf('_') != -1 && strID.IndexOf("UDC_") == -1)
+                    strIDSection = strID.Substring(0, strID.IndexOf("_"));
+                if (strIDSection != "-")
+                {
+                    XmlNode node = xdoc.SelectSingleNode("/sections/section[@viTitle='" + strIDSection + "']");
+                    if (node != null)
+                    {
+                        if (strIDSection.CompareTo("VietnamLawDatabase") != 0)
+                            return strings.WarningExistAlias_Text;
+                        else
+                        {
+                            strID = "NUMERIC_" + strID;
+                        }
+                    }
+
+                }
+            }
+
+            Util.GetCategoriesWithSorting(dt, 0, 1,0);
+            if (strID != "0")
+            {
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    if (dt.Rows[i]["owner"].ToString() == strID)
+                    {
+                        flgIsAlive = true;
+                    }
+                }
+                if (!flgIsAlive)
+                    return strings.InvalidPath_Text;
+            }
+         }
+         return "";
+    }
+
+    /*
+     * Gán quyền truy cập đặc biệt cho các tài liệu thuộc các danh mục mức cha
+     */
+    private string GrantSpecialPermessionAccess(List<String> roles)
+    {
+        string rolesID = hdRoleGuids.Value;
+        string ParentCategoryID = dropParentCategories.SelectedValue;
+        if (ParentCategoryID == "root")
+            ParentCategoryID = "0";
+        // Kiem tra xem mức cha có giá trị không ?
+        if (ParentCategoryID != "0")
+        {
+            List<string> lsRoles = Util.GetUserRoles();
+            // Lay danh sách permission của user hiện tại.
+            if (lsRoles.Count == 0)
+            {
+                rolesID = "Users";
+            }
+            else
+            {
+              string roleId=Util.GetRoleGuid(lsRoles);
+              // Tach chuoi
+              string[] splits = roleId.Split(new Char[] { (Char)',' });
+     
+              // That chuoi
+              for (int j = 0; j < splits.Length; j++)
+              {
+                string roleName = "{" + splits[j] + "}";
+                if (!roles.Contains(roleName)) 
+                {
+	                roles.Add(roleName);
+                }
+              }              
+            }
+            rolesID = Util.ArrayListToString(roles);
+        }
+        return rolesID;
+    }  
+
+}

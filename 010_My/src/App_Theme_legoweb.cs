@@ -1,0 +1,287 @@
+#pragma warning disable 1591
+
+namespace My {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+    internal class MyComputer : Microsoft.VisualBasic.Devices.ServerComputer {
+        
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public MyComputer() : 
+                base() {
+        }
+    }
+
+    [Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+    [Microsoft.VisualBasic.CompilerServices.StandardModuleAttribute()]
+    internal sealed class MyProject {
+
+        [System.ComponentModel.Design.HelpKeywordAttribute("My.Computer")]
+        internal static MyComputer Computer {
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            get {
+                MyComputer var = m_ComputerObjectProvider.GetInstance;
+                return var;
+            }
+        }
+
+        private readonly static ThreadSafeObjectProvider<MyComputer> m_ComputerObjectProvider = new ThreadSafeObjectProvider<MyComputer>();
+
+        [System.ComponentModel.Design.HelpKeywordAttribute("My.User")]
+        internal static Microsoft.VisualBasic.ApplicationServices.WebUser User {
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            get {
+                Microsoft.VisualBasic.ApplicationServices.WebUser var = m_UserObjectProvider.GetInstance;
+                return var;
+            }
+        }
+
+        private readonly static ThreadSafeObjectProvider<Microsoft.VisualBasic.ApplicationServices.WebUser> m_UserObjectProvider = new ThreadSafeObjectProvider<Microsoft.VisualBasic.ApplicationServices.WebUser>();
+
+        [System.ComponentModel.Design.HelpKeywordAttribute("My.Request")]
+        internal static System.Web.HttpRequest Request {
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            get {
+                var objectValue = System.Web.HttpContext.Current;
+                return objectValue != null ? objectValue.Request : null;
+            }
+        }
+
+        [System.ComponentModel.Design.HelpKeywordAttribute("My.Response")]
+        internal static System.Web.HttpResponse Response {
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            get {
+                var objectValue = System.Web.HttpContext.Current;
+                return objectValue != null ? objectValue.Response : null;
+            }
+        }
+
+        [System.ComponentModel.Design.HelpKeywordAttribute("My.Application.Log")]
+        internal static Microsoft.VisualBasic.Logging.AspLog Log {
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            get {
+                Microsoft.VisualBasic.Logging.AspLog var = m_LogObjectProvider.GetInstance;
+                return var;
+            }
+        }
+
+        private readonly static ThreadSafeObjectProvider<Microsoft.VisualBasic.Logging.AspLog> m_LogObjectProvider = new ThreadSafeObjectProvider<Microsoft.VisualBasic.Logging.AspLog>();
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+        internal sealed class ThreadSafeObjectProvider<T> where T : new() {
+
+            private readonly Microsoft.VisualBasic.MyServices.Internal.ContextValue<T> m_Context;
+
+            internal T GetInstance {
+                [global::System.Diagnostics.DebuggerHiddenAttribute()]
+                get {
+                    T var = m_Context.Value;
+                    if (((object)(var)) == null) {
+                        var = new T();
+                        m_Context.Value = var;
+                    }
+                    return var;
+                }
+            }
+
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            public ThreadSafeObjectProvider() : 
+                    base() {
+                m_Context = new Microsoft.VisualBasic.MyServices.Internal.ContextValue<T>();
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
+namespace ASP
+{
+    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+    public class legoweb : global::System.Web.UI.PageTheme {
+
+        private global::System.Collections.Specialized.HybridDictionary __controlSkins;
+
+        private string[] __linkedStyleSheets;
+
+        private static bool __initialized;
+
+        private static object __BuildControl__control2_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "Prev");
+
+        private static object __BuildControl__control3_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "PrevOff");
+
+        private static object __BuildControl__control4_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "Next");
+
+        private static object __BuildControl__control5_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "NextOff");
+
+        private static object __BuildControl__control6_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "First");
+
+        private static object __BuildControl__control7_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "FirstOff");
+
+        private static object __BuildControl__control8_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "Last");
+
+        private static object __BuildControl__control9_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "LastOff");
+
+        private static object __BuildControl__control10_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "Tick");
+
+        private static object __BuildControl__control11_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "Stop");
+
+        private static object __BuildControl__control12_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "Deleted");
+
+        private static object __BuildControl__control13_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "en");
+
+        private static object __BuildControl__control14_skinKey = global::System.Web.UI.PageTheme.CreateSkinKey(typeof(global::System.Web.UI.WebControls.Image), "vi");
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public legoweb() {
+            this.__controlSkins = new global::System.Collections.Specialized.HybridDictionary(13);
+            this.__linkedStyleSheets = new string[] {
+                    "~/App_Themes/legoweb/icon.css",
+                    "~/App_Themes/legoweb/legoweb.css",
+                    "~/App_Themes/legoweb/menu.css",
+                    "~/App_Themes/legoweb/rounded.css"};
+            this.__controlSkins[__BuildControl__control2_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control2));
+            this.__controlSkins[__BuildControl__control3_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control3));
+            this.__controlSkins[__BuildControl__control4_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control4));
+            this.__controlSkins[__BuildControl__control5_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control5));
+            this.__controlSkins[__BuildControl__control6_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control6));
+            this.__controlSkins[__BuildControl__control7_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control7));
+            this.__controlSkins[__BuildControl__control8_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control8));
+            this.__controlSkins[__BuildControl__control9_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control9));
+            this.__controlSkins[__BuildControl__control10_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control10));
+            this.__controlSkins[__BuildControl__control11_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control11));
+            this.__controlSkins[__BuildControl__control12_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control12));
+            this.__controlSkins[__BuildControl__control13_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control13));
+            this.__controlSkins[__BuildControl__control14_skinKey] = new global::System.Web.UI.ControlSkin(typeof(global::System.Web.UI.WebControls.Image), new global::System.Web.UI.ControlSkinDelegate(this.__BuildControl__control14));
+            if ((legoweb.__initialized == false)) {
+                legoweb.__initialized = true;
+            }
+        }
+
+        protected override string AppRelativeTemplateSourceDirectory {
+            get {
+                return "/LegoWebAdmin/App_Themes/legoweb/";
+            }
+        }
+
+        protected override global::System.Collections.IDictionary ControlSkins {
+            get {
+                return this.__controlSkins;
+            }
+        }
+
+        protected override string[] LinkedStyleSheets {
+            get {
+                return this.__linkedStyleSheets;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control2(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl2 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl2.ImageUrl = "~/App_Themes/legoweb/images/Prev.gif";
+            return ctrl2;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control3(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl3 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl3.ImageUrl = "~/App_Themes/legoweb/images/PrevOff.gif";
+            return ctrl3;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control4(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl4 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl4.ImageUrl = "~/App_Themes/legoweb/images/Next.gif";
+            return ctrl4;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control5(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl5 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl5.ImageUrl = "~/App_Themes/legoweb/images/NextOff.gif";
+            return ctrl5;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control6(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl6 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl6.ImageUrl = "~/App_Themes/legoweb/images/First.gif";
+            return ctrl6;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control7(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl7 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl7.ImageUrl = "~/App_Themes/legoweb/images/FirstOff.gif";
+            return ctrl7;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control8(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl8 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl8.ImageUrl = "~/App_Themes/legoweb/images/Last.gif";
+            return ctrl8;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control9(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl9 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl9.ImageUrl = "~/App_Themes/legoweb/images/LastOff.gif";
+            return ctrl9;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control10(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl10 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl10.ImageUrl = "~/App_Themes/legoweb/images/tick.png";
+            return ctrl10;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control11(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl11 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl11.ImageUrl = "~/App_Themes/legoweb/images/icon-16-stop.png";
+            return ctrl11;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control12(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl12 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl12.ImageUrl = "~/App_Themes/legoweb/images/publish_x.png";
+            return ctrl12;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control13(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl13 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl13.ImageUrl = "~/App_Themes/legoweb/images/menu/en.gif";
+            return ctrl13;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.Control __BuildControl__control14(global::System.Web.UI.Control ctrl) {
+            global::System.Web.UI.WebControls.Image ctrl14 = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            ctrl14.ImageUrl = "~/App_Themes/legoweb/images/menu/vi.gif";
+            return ctrl14;
+        }
+    }
+}
+
+namespace __ASP {
+    #pragma warning disable 436
+
+    internal class FastObjectFactory_app_theme_legoweb {
+
+        private FastObjectFactory_app_theme_legoweb() {
+        }
+
+        public static object Create_ASP_legoweb() {
+            return new global::ASP.legoweb();
+        }
+    }
+    #pragma warning restore 436
+}
