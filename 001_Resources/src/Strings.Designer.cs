@@ -107,7 +107,7 @@ namespace Resources {
 
         public static string AddUpdateSection_Text {
             get {
-                return ResourceManager.GetString("AddUpdateSection_Text", resourceCulture);
+                return ResourceManager.GetString("AddUpdateSection.Text", resourceCulture);
             }
         }
 

@@ -10,7 +10,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-public partial class LegoWebAdmin_ControlPanel : System.Web.UI.Page
+public partial class LegoWebAdmin_ControlPanel : LegoWebGUILayer.LegoWebBasePage
 {
    
     protected void Page_Load(object sender, EventArgs e)

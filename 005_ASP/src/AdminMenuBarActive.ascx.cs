@@ -1,0 +1,31 @@
+/*
+ * Code-behind of the back office's menu bar: the language flags switch the culture through "locale".
+ */
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+public partial class SollenorUserControls_AdminMenuBarActive : System.Web.UI.UserControl
+{
+    protected global::System.Web.UI.WebControls.Image EnglishFlag;
+    protected global::System.Web.UI.WebControls.LinkButton btnSelectEnglish;
+    protected global::System.Web.UI.WebControls.Image VietnameseFlag;
+    protected global::System.Web.UI.WebControls.LinkButton btnSelectVietnamese;
+    protected global::System.Web.UI.WebControls.Literal menunames;
+    protected global::System.Web.UI.WebControls.Literal sectionnames;
+
+    protected void en_Click(object sender, EventArgs e)
+    {
+        UrlQuery u = new UrlQuery(Request.Url.AbsoluteUri);
+        u.Set("locale", "en-US");
+        Response.Redirect(u.AbsoluteUri);
+    }
+
+    protected void vi_Click(object sender, EventArgs e)
+    {
+        UrlQuery u = new UrlQuery(Request.Url.AbsoluteUri);
+        u.Set("locale", "vi-VN");
+        Response.Redirect(u.AbsoluteUri);
+    }
+}
