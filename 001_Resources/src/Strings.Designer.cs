@@ -735,6 +735,12 @@ namespace Resources {
             }
         }
 
+        public static string MonthVisitedCount {
+            get {
+                return ResourceManager.GetString("MonthVisitedCount", resourceCulture);
+            }
+        }
+
         public static string NewWindowWithBrowserNavigation_Text {
             get {
                 return ResourceManager.GetString("NewWindowWithBrowserNavigation.Text", resourceCulture);
@@ -780,6 +786,12 @@ namespace Resources {
         public static string Ok_Text {
             get {
                 return ResourceManager.GetString("Ok.Text", resourceCulture);
+            }
+        }
+
+        public static string OnlineUsers {
+            get {
+                return ResourceManager.GetString("OnlineUsers", resourceCulture);
             }
         }
 
@@ -1095,6 +1107,12 @@ namespace Resources {
             }
         }
 
+        public static string Today {
+            get {
+                return ResourceManager.GetString("Today", resourceCulture);
+            }
+        }
+
         public static string ToID_Text {
             get {
                 return ResourceManager.GetString("ToID.Text", resourceCulture);
@@ -1104,6 +1122,12 @@ namespace Resources {
         public static string Tools_Text {
             get {
                 return ResourceManager.GetString("Tools.Text", resourceCulture);
+            }
+        }
+
+        public static string TotalVisitedCount {
+            get {
+                return ResourceManager.GetString("TotalVisitedCount", resourceCulture);
             }
         }
 

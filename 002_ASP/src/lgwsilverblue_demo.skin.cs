@@ -5,7 +5,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -21,7 +20,6 @@ namespace ASP {
     using System.Collections.Generic;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using System.Web.UI.MobileControls;
     using System.Security;
     using System.Security.Permissions;
     using System.Web.Profile;

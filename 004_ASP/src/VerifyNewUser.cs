@@ -19,8 +19,7 @@ public class VerifyNewUser : System.Web.UI.Page, System.Web.SessionState.IRequir
     }
     
     protected void Page_Load(object sender, System.EventArgs e) {
-        if ((!string.IsNullOrEmpty(Request.QueryString["ID"]))) {
-            System.Guid userId = new System.Guid(Request.QueryString["ID"]);
+        if (System.Guid.TryParse(Request.QueryString["ID"], out System.Guid userId)) {
             System.Web.Security.MembershipUser user = System.Web.Security.Membership.GetUser(userId);
             if (((user != null) 
                         && (user.IsApproved == false))) {

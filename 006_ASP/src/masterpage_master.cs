@@ -763,7 +763,7 @@ namespace ASP {
                     "sollenor-footer\">\r\n                 <div id=\"sollenor-footer-info\">\r\n                 " +
                     "    <span class=\"footer-title\">");
             __w.Write(LegoWebSite.Buslgic.CommonParameters.get_COMMON_PARAMETER_VALUE("ORGANIZATION_NAME"));
-            __w.Write("</asp:Label></span>\r\n                     <br />\r\n                     <span clas" +
+            __w.Write("</span>\r\n                     <br />\r\n                     <span clas" +
                     "s=\"btext\">");
             __w.Write(LegoWebSite.Buslgic.CommonParameters.get_COMMON_PARAMETER_VALUE("ORGANIZATION_ADDRESS"));
             __w.Write("\r\n                         ");

@@ -2,7 +2,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -11,7 +10,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
 
 
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute(), System.Web.UI.PageFileAttribute("ContentNavigator.aspx")]
+    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class contentnavigator_aspx : global::DocumentBrowser, System.Web.IHttpHandler {
         
         private static bool @__initialized;
@@ -229,7 +228,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -238,7 +236,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
 
 
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute(), System.Web.UI.PageFileAttribute("UserUpdateProfile.aspx")]
+    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class userupdateprofile_aspx : global::UserUpdateProfile, System.Web.IHttpHandler {
         
         private static bool @__initialized;
