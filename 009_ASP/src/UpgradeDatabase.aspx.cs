@@ -47,4 +47,10 @@ public partial class UpgradeDatabase : System.Web.UI.Page
             litErrorSpaceHolder.Text = ex.Message;
         }
     }
+
+    // One SQL command per non-blank line.
+    protected string[] ConvertTextAreaToArray(string text)
+    {
+        return text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Where(line => line.Trim() != string.Empty).ToArray();
+    }
 }
