@@ -13,5 +13,13 @@ namespace LegoWebGUILayer
             CultureUtility.SetThreadCulture();
             base.InitializeCulture();
         }
+
+        // Ends the request once a control has answered it with a redirect (Response.Redirect(url, false)), so the
+        // page is not rendered behind it; otherwise the page goes on.
+        public void MagicResponseWriteEnd()
+        {
+            if (Response.IsRequestBeingRedirected)
+                Response.End();
+        }
     }
 }
