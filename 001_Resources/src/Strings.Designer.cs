@@ -387,6 +387,12 @@ namespace Resources {
             }
         }
 
+        public static string ExtendedTitle_Text {
+            get {
+                return ResourceManager.GetString("ExtendedTitle.Text", resourceCulture);
+            }
+        }
+
         public static string Files_Text {
             get {
                 return ResourceManager.GetString("Files.Text", resourceCulture);
@@ -423,6 +429,12 @@ namespace Resources {
             }
         }
 
+        public static string Footer_Menu_Text {
+            get {
+                return ResourceManager.GetString("Footer_Menu.Text", resourceCulture);
+            }
+        }
+
         public static string ForceToDefaultCategory_Text {
             get {
                 return ResourceManager.GetString("ForceToDefaultCategory.Text", resourceCulture);
@@ -453,6 +465,12 @@ namespace Resources {
             }
         }
 
+        public static string Header_Menu_Text {
+            get {
+                return ResourceManager.GetString("Header_Menu.Text", resourceCulture);
+            }
+        }
+
         public static string Help_Text {
             get {
                 return ResourceManager.GetString("Help.Text", resourceCulture);
@@ -468,6 +486,12 @@ namespace Resources {
         public static string Hit_Text {
             get {
                 return ResourceManager.GetString("Hit.Text", resourceCulture);
+            }
+        }
+
+        public static string Icon_SeftBox_Text {
+            get {
+                return ResourceManager.GetString("Icon_SeftBox.Text", resourceCulture);
             }
         }
 
@@ -579,9 +603,21 @@ namespace Resources {
             }
         }
 
+        public static string Line_Parent_Text {
+            get {
+                return ResourceManager.GetString("Line_Parent.Text", resourceCulture);
+            }
+        }
+
         public static string Link_Text {
             get {
                 return ResourceManager.GetString("Link.Text", resourceCulture);
+            }
+        }
+
+        public static string Link_Child_Text {
+            get {
+                return ResourceManager.GetString("Link_Child.Text", resourceCulture);
             }
         }
 
@@ -624,6 +660,12 @@ namespace Resources {
         public static string Logout_Text {
             get {
                 return ResourceManager.GetString("Logout.Text", resourceCulture);
+            }
+        }
+
+        public static string Main_Menu_Text {
+            get {
+                return ResourceManager.GetString("Main_Menu.Text", resourceCulture);
             }
         }
 
@@ -753,6 +795,12 @@ namespace Resources {
             }
         }
 
+        public static string NotAdd_Menu_Text {
+            get {
+                return ResourceManager.GetString("NotAdd_Menu.Text", resourceCulture);
+            }
+        }
+
         public static string NotClassify_Text {
             get {
                 return ResourceManager.GetString("NotClassify.Text", resourceCulture);
@@ -762,6 +810,12 @@ namespace Resources {
         public static string Note_Text {
             get {
                 return ResourceManager.GetString("Note.Text", resourceCulture);
+            }
+        }
+
+        public static string Nothing_Text {
+            get {
+                return ResourceManager.GetString("Nothing.Text", resourceCulture);
             }
         }
 
@@ -816,6 +870,12 @@ namespace Resources {
         public static string ParameterName_Text {
             get {
                 return ResourceManager.GetString("ParameterName.Text", resourceCulture);
+            }
+        }
+
+        public static string Parent_Menu_Text {
+            get {
+                return ResourceManager.GetString("Parent_Menu.Text", resourceCulture);
             }
         }
 
@@ -1206,6 +1266,12 @@ namespace Resources {
         public static string Yes_Text {
             get {
                 return ResourceManager.GetString("Yes.Text", resourceCulture);
+            }
+        }
+
+        public static string ZoomImage_Text {
+            get {
+                return ResourceManager.GetString("ZoomImage.Text", resourceCulture);
             }
         }
     }

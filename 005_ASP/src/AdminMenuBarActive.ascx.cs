@@ -15,6 +15,15 @@ public partial class SollenorUserControls_AdminMenuBarActive : System.Web.UI.Use
     protected global::System.Web.UI.WebControls.Literal menunames;
     protected global::System.Web.UI.WebControls.Literal sectionnames;
 
+    // After the page's own events, so that a type just added or deleted shows.
+    protected void Page_PreRender(object sender, EventArgs e)
+    {
+        string links = "";
+        foreach (System.Data.DataRow menuType in MarcXmlParserEx.MenuTypes.GetMenuTypes().Rows)
+            links += "<li><a class=\"icon-16-menumgr\" href=\"MenuManager.aspx?menu_type_id=" + menuType["MENU_TYPE_ID"] + "\">" + HttpUtility.HtmlEncode(menuType["MENU_TYPE_VI_TITLE"].ToString()) + "</a></li>";
+        menunames.Text = links;
+    }
+
     protected void en_Click(object sender, EventArgs e)
     {
         UrlQuery u = new UrlQuery(Request.Url.AbsoluteUri);

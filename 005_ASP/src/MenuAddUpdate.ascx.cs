@@ -21,6 +21,9 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
         dropMenuTypes.Items.Add(new ListItem(strings.Footer_Menu_Text, "3"));
         dropMenuTypes.Items.Add(new ListItem(strings.ExtendedTitle_Text, "4"));
         dropMenuTypes.Items.Add(new ListItem(strings.Link_Child_Text, "10"));
+        foreach (DataRow dr in MenuTypes.GetMenuTypes().Rows)
+            if (dropMenuTypes.Items.FindByValue(dr["MENU_TYPE_ID"].ToString()) == null)
+                dropMenuTypes.Items.Add(new ListItem(dr["MENU_TYPE_VI_TITLE"].ToString(), dr["MENU_TYPE_ID"].ToString()));
     }
 
     private void LoadParentMenus()
@@ -122,7 +125,7 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
             menuRow["MenuImageUrl"] = HiddenMenuImageUrl.Value.Trim();
         }
         
-        menuRow["IsPublic"] = true;
+        menuRow["IsPublic"] = radioIsPublic.Checked;
 
         // Tạo các giá trị cho những mục thiết lập mặc định
         menuRow["State"] = 1;
@@ -134,7 +137,7 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
 
         // Khởi tạo lại giá trị
         LoadControlConfiguration();
-        this.Page.Response.Redirect("menu-list.aspx");
+        if (SaveAction != null) SaveAction(this, EventArgs.Empty);
     }
 
     public void LoadIsPublic(bool isPublic)
@@ -164,6 +167,10 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
         LoadMenuImage(ImageMenuImageUrl, dr["MenuImageUrl"].ToString(), 30, 140);
         LoadIsPublic(dr["IsPublic"] != DBNull.Value ? (bool)dr["IsPublic"] : true);
         HiddenMenuImageUrl.Value = dr["MenuImageUrl"].ToString();
+        dropMenuTypes.SelectedValue = dr["MenuType"].ToString();
+        LoadParentMenus();
+        dropParentMenus.SelectedValue = dr["ParentId"].ToString();
+        LoadBrowserNavigation((int)dr["MenuType"]);
         listBoxBrowserNavigation.SelectedValue = dr["LinkCategory"].ToString();
     }
     private void UpdateMenu()
@@ -186,14 +193,14 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
 
 
         ((Menus)menusAccessor).UpdateMenus(ds);
-        this.Page.Response.Redirect("Menu-list.aspx");
+        if (SaveAction != null) SaveAction(this, EventArgs.Empty);
     }
 
     private void LoadMenuIdForUpdate()
     {
-        if (Page.Request.QueryString["id"] != null && Page.Request.QueryString["id"].ToString().Trim() != "")
+        if (Page.Request.QueryString["menu_id"] != null && Page.Request.QueryString["menu_id"].ToString().Trim() != "")
         {
-            LoadMenuIdForUpdate(Page.Request.QueryString["id"].ToString());
+            LoadMenuIdForUpdate(Page.Request.QueryString["menu_id"].ToString());
         }
     }
     #endregion
@@ -226,22 +233,39 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
     {
 
         EnumMenuTypes menuType = (EnumMenuTypes) int.Parse(dropMenuTypes.SelectedValue);
+        LoadParentMenus();
 
         LoadBrowserNavigation((int)menuType);
     }
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        _IsAdd = Page.Request.QueryString["menu_id"] == null;
         if (!IsPostBack)
         {
             LoadControlConfiguration();
-            LoadMenuIdForUpdate();
             LoadBrowserNavigation((int)EnumMenuTypes.Head);
+            LoadMenuIdForUpdate();
         }
     }
     #endregion
     
 
+
+    public event EventHandler SaveAction;
+    public event EventHandler CancelAction;
+
+    // Adds or updates the item when the "MenuInfo" fields are valid; SaveAction follows a save.
+    public void Save()
+    {
+        if (Page.IsValid)
+            ButtonSubmit_Click(this, EventArgs.Empty);
+    }
+
+    public void ShowMessageError(string message)
+    {
+        Page.ClientScript.RegisterStartupScript(GetType(), "MenuError", "alert(" + System.Web.HttpUtility.JavaScriptStringEncode(message, true) + ");", true);
+    }
 
     protected void ButtonSubmit_Click(object sender, EventArgs e)
     {
@@ -300,8 +324,8 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
     private static void ClearPicture(System.Web.UI.WebControls.Image menuImage)
     {
         menuImage.ImageUrl = "";
-        menuImage.Width = 0;
-        menuImage.Height = 0;
+        menuImage.Width = Unit.Empty;
+        menuImage.Height = Unit.Empty;
     }
 
     private static void ClearPicture(HyperLink menuImage)

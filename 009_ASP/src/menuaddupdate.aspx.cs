@@ -6,11 +6,12 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
-public partial class LegoWebAdmin_MenuAddUpdate : System.Web.UI.Page
+public partial class LegoWebAdmin_MenuAddUpdate : LegoWebGUILayer.LegoWebBasePage
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        
+        if (!IsPostBack)
+            chkRedirectAfterSave.Checked = (string)Session[MenuAddUpdate.REDIRECT_AFTER_SAVE_CHECKED_SESSION_KEY] == "1";
     }
     protected override void OnInit(EventArgs e)
     {
@@ -22,6 +23,7 @@ public partial class LegoWebAdmin_MenuAddUpdate : System.Web.UI.Page
 
     protected void linkSaveButton_Click(object sender, EventArgs e)
     {
+        Session[MenuAddUpdate.REDIRECT_AFTER_SAVE_CHECKED_SESSION_KEY] = chkRedirectAfterSave.Checked ? "1" : "0";
         this.MenuAddUpdate1.Save();
     }
 
@@ -38,7 +40,7 @@ public partial class LegoWebAdmin_MenuAddUpdate : System.Web.UI.Page
 
         this.Session.Remove(MenuAddUpdate.MENU_LANGUAGE_SELECTED_SESSION_KEY);
 
-        Response.Redirect("Menus.aspx");
+        Response.Redirect("MenuManager.aspx");
     }
 
     /// <summary>
@@ -59,11 +61,11 @@ public partial class LegoWebAdmin_MenuAddUpdate : System.Web.UI.Page
         if ((string)Session[MenuAddUpdate.REDIRECT_AFTER_SAVE_CHECKED_SESSION_KEY] == "1")
             Response.Redirect("MenuAddUpdate.aspx");
         else
-            Response.Redirect("Menus.aspx");
+            Response.Redirect("MenuManager.aspx");
     }
     
     protected void linkCancelButton_Click(object sender, EventArgs e)
     {
-        Response.Redirect("Menus.aspx");
+        Response.Redirect("MenuManager.aspx");
     }
 }

@@ -6,10 +6,8 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
-using Telvomex.Admin;
-using Telvomex.Frontend;
 
-public partial class Administrator_MenuTypeAddUpdate : System.Web.UI.Page
+public partial class Administrator_MenuTypeAddUpdate : LegoWebGUILayer.LegoWebBasePage
 {
     
 
@@ -49,7 +47,7 @@ public partial class Administrator_MenuTypeAddUpdate : System.Web.UI.Page
         this.Session.Remove(Administrator_UserControls_MenuTypeAddUpdate.MENU_TYPE_ID_SESSION_KEY);
         this.Session.Remove(Administrator_UserControls_MenuTypeAddUpdate.ADDUPDATE_MODE_SESSION_KEY);
 
-        Response.Redirect("MenuTypes.aspx");
+        Response.Redirect("MenuTypeManager.aspx");
     }
 
     /// <summary>
@@ -63,7 +61,7 @@ public partial class Administrator_MenuTypeAddUpdate : System.Web.UI.Page
         this.Session.Remove(Administrator_UserControls_MenuTypeAddUpdate.MENU_TYPE_ID_SESSION_KEY);
         this.Session.Remove(Administrator_UserControls_MenuTypeAddUpdate.ADDUPDATE_MODE_SESSION_KEY);
 
-        Response.Redirect("MenuTypes.aspx");
+        Response.Redirect("MenuTypeManager.aspx");
     }
 
     protected void linkSaveButton_Click(object sender, EventArgs e)
@@ -73,7 +71,7 @@ public partial class Administrator_MenuTypeAddUpdate : System.Web.UI.Page
 
     protected void linkCancelButton_Click(object sender, EventArgs e)
     {
-        Response.Redirect("MenuTypes.aspx");
+        Response.Redirect("MenuTypeManager.aspx");
     }
 
     #endregion

@@ -13,7 +13,6 @@ namespace ASP {
     using System.Security.Permissions;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.DataAccess;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.UI;
@@ -82,7 +81,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            System.Web.UI.ResourceBasedLiteralControl @__resourceLiteral1 = this.CreateResourceBasedLiteralControl(3125, 256, true);
+            System.Web.UI.LiteralControl @__resourceLiteral1 = this.CreateResourceBasedLiteralControl(3125, 256, true);
             @__parser.AddParsedSubObject(@__resourceLiteral1);
         }
         
@@ -91,9 +90,9 @@ namespace ASP {
         /// this page before it joins the content container.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_adminmenubaractive_ascx @__BuildControlAdminMenuBarActive1() {
-            global::usercontrols_adminmenubaractive_ascx @__ctrl;
-            @__ctrl = new global::usercontrols_adminmenubaractive_ascx();
+        private global::ASP.usercontrols_adminmenubaractive_ascx @__BuildControlAdminMenuBarActive1() {
+            global::ASP.usercontrols_adminmenubaractive_ascx @__ctrl;
+            @__ctrl = new global::ASP.usercontrols_adminmenubaractive_ascx();
             this.AdminMenuBarActive1 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AdminMenuBarActive1";
@@ -186,9 +185,9 @@ namespace ASP {
         /// in the base page can work on it.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_menutypemanager_ascx @__BuildControlMenuTypeManager1() {
-            global::usercontrols_menutypemanager_ascx @__ctrl;
-            @__ctrl = new global::usercontrols_menutypemanager_ascx();
+        private global::ASP.usercontrols_menutypemanager_ascx @__BuildControlMenuTypeManager1() {
+            global::ASP.usercontrols_menutypemanager_ascx @__ctrl;
+            @__ctrl = new global::ASP.usercontrols_menutypemanager_ascx();
             this.MenuTypeManager1 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "MenuTypeManager1";
@@ -201,7 +200,7 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
-            global::usercontrols_adminmenubaractive_ascx @__ctrl1 = this.@__BuildControlAdminMenuBarActive1();
+            global::ASP.usercontrols_adminmenubaractive_ascx @__ctrl1 = this.@__BuildControlAdminMenuBarActive1();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.LinkButton @__ctrl2 = this.@__BuildControllinkDeleteButton();
@@ -210,7 +209,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl3);
             System.Web.UI.WebControls.LinkButton @__ctrl4 = this.@__BuildControllinkNewButton();
             @__parser.AddParsedSubObject(@__ctrl4);
-            global::usercontrols_menutypemanager_ascx @__ctrl5 = this.@__BuildControlMenuTypeManager1();
+            global::ASP.usercontrols_menutypemanager_ascx @__ctrl5 = this.@__BuildControlMenuTypeManager1();
             @__parser.AddParsedSubObject(@__ctrl5);
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__RenderContent2));
         }

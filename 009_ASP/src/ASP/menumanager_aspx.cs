@@ -3,7 +3,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.Instrumentation;
     using System.Web.Profile;
     using System.Web.Routing;
     using System.Web.Security;
@@ -51,9 +50,9 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_adminmenubaractive_ascx __BuildControlAdminMenuBarActive1() {
-            global::usercontrols_adminmenubaractive_ascx @__ctrl;
-            @__ctrl = new global::usercontrols_adminmenubaractive_ascx();
+        private global::ASP.usercontrols_adminmenubaractive_ascx __BuildControlAdminMenuBarActive1() {
+            global::ASP.usercontrols_adminmenubaractive_ascx @__ctrl;
+            @__ctrl = new global::ASP.usercontrols_adminmenubaractive_ascx();
             this.AdminMenuBarActive1 = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AdminMenuBarActive1";
@@ -111,7 +110,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "linkDeleteButton";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "toolbar");
-            @__ctrl.OnClientClick = "return confirm(\'Bạn thực sự muốn xóa các tài khoản được chọn?\')";
+            @__ctrl.OnClientClick = "return confirm(\'Bạn thực sự muốn xóa các mục trình đơn được chọn?\')";
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__RenderlinkDeleteButton));
             @__ctrl.Click += new System.EventHandler(this.linkDeleteButton_Click);
             return @__ctrl;
@@ -177,9 +176,9 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_menumanager_ascx __BuildControlMenuManager1() {
-            global::usercontrols_menumanager_ascx @__ctrl;
-            @__ctrl = new global::usercontrols_menumanager_ascx();
+        private global::ASP.usercontrols_menumanager_ascx __BuildControlMenuManager1() {
+            global::ASP.usercontrols_menumanager_ascx @__ctrl;
+            @__ctrl = new global::ASP.usercontrols_menumanager_ascx();
             this.MenuManager1 = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
             @__ctrl.ID = "MenuManager1";
@@ -188,7 +187,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlContent2(System.Web.UI.Control __ctrl) {
-            global::usercontrols_adminmenubaractive_ascx @__ctrl1;
+            global::ASP.usercontrols_adminmenubaractive_ascx @__ctrl1;
             @__ctrl1 = this.__BuildControlAdminMenuBarActive1();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(@__ctrl1);
@@ -210,7 +209,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Literal @__ctrl10;
             @__ctrl10 = this.__BuildControllitMenuTypeName();
             __parser.AddParsedSubObject(@__ctrl10);
-            global::usercontrols_menumanager_ascx @__ctrl11;
+            global::ASP.usercontrols_menumanager_ascx @__ctrl11;
             @__ctrl11 = this.__BuildControlMenuManager1();
             __parser.AddParsedSubObject(@__ctrl11);
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__RenderContent2));
