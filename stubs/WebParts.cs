@@ -167,31 +167,31 @@ namespace System.Web.UI.WebControls.WebParts
             return part.ID.StartsWith("wp");
         }
 
-        public void AddWebPart(string partId, WebPartZone zone)
+        internal void AddWebPart(string partId, WebPartZone zone)
         {
             SqlHelper.ExecuteNonQuery("INSERT INTO LEGOWEB_WEBPARTS (PAGE_PATH, PART_ID, ZONE_ID, ZONE_INDEX) VALUES (@p0, @p1, @p2, @p3)",
                 Page.AppRelativeVirtualPath, partId, zone.ID, zone.WebParts.Count());
         }
 
-        public void DeleteWebPart(WebPart part)
+        internal void DeleteWebPart(WebPart part)
         {
             SqlHelper.ExecuteNonQuery("DELETE FROM LEGOWEB_WEBPARTS WHERE WEBPART_ID = @p0", part.ID.Substring(2));
             Reload();
         }
 
-        public void MoveWebPart(WebPart part, WebPartZone zone, int zoneIndex)
+        internal void MoveWebPart(WebPart part, WebPartZone zone, int zoneIndex)
         {
             part.Parent.Controls.Remove(part);
             zone.Controls.AddAt(Math.Max(0, Math.Min(zoneIndex, zone.WebParts.Count())), part);
         }
 
-        public void BeginWebPartEditing(WebPart part)
+        internal void BeginWebPartEditing(WebPart part)
         {
             Page.Session[Key("WebPartToEdit")] = part.ID;
             Reload();
         }
 
-        public void EndWebPartEditing()
+        internal void EndWebPartEditing()
         {
             Page.Session.Remove(Key("WebPartToEdit"));
             Reload();
@@ -205,12 +205,14 @@ namespace System.Web.UI.WebControls.WebParts
                 int index = 0;
                 foreach (WebPart part in zone.WebParts)
                 {
-                    NameValueCollection values = HttpUtility.ParseQueryString("");
-                    foreach (PropertyDescriptor property in BrowsableProperties(part))
-                        values[property.Name] = property.Converter.ConvertToInvariantString(property.GetValue(BrowsableObject(part)));
                     if (IsDynamic(part))
+                    {
+                        NameValueCollection values = HttpUtility.ParseQueryString("");
+                        foreach (PropertyDescriptor property in BrowsableProperties(part))
+                            values[property.Name] = property.Converter.ConvertToInvariantString(property.GetValue(BrowsableObject(part)));
                         SqlHelper.ExecuteNonQuery("UPDATE LEGOWEB_WEBPARTS SET ZONE_ID = @p0, ZONE_INDEX = @p1, TITLE = @p2, CHROME_TYPE = @p3, PROPERTIES = @p4 WHERE WEBPART_ID = @p5",
                             zone.ID, index, part.Title ?? "", (int)part.ChromeType, values.ToString(), part.ID.Substring(2));
+                    }
                     index++;
                 }
             }
@@ -307,11 +309,9 @@ namespace System.Web.UI.WebControls.WebParts
             writer.RenderEndTag();
         }
 
-        protected static LinkButton VerbButton(string id, string text, CommandEventHandler handler, string argument = "")
+        protected static WebPartVerb NewVerb(string text)
         {
-            LinkButton button = new LinkButton { ID = id, Text = text, CommandArgument = argument, CausesValidation = false };
-            button.Command += handler;
-            return button;
+            return new WebPartVerb(text, delegate { }) { Text = text };
         }
     }
 
@@ -333,9 +333,11 @@ namespace System.Web.UI.WebControls.WebParts
         public WebPartVerb ExportVerb { get { return _exportVerb ?? (_exportVerb = NewVerb("Export")); } }
         public WebPartVerb ConnectVerb { get { return _connectVerb ?? (_connectVerb = NewVerb("Connect")); } }
 
-        private static WebPartVerb NewVerb(string text)
+        private LinkButton VerbButton(WebPart part, WebPartVerb verb)
         {
-            return new WebPartVerb(text, delegate { }) { Text = text };
+            LinkButton button = new LinkButton { ID = part.ID + verb.ID, Text = verb.Text, CommandName = verb.ID, CommandArgument = part.ID, CausesValidation = false };
+            button.Command += VerbCommand;
+            return button;
         }
 
         internal IEnumerable<WebPart> WebParts
@@ -359,15 +361,15 @@ namespace System.Web.UI.WebControls.WebParts
             }
             foreach (WebPart part in WebParts.Where(WebPartManager.IsDynamic).ToList())
             {
-                Controls.Add(VerbButton(part.ID + "Edit", EditVerb.Text, VerbCommand, part.ID));
-                Controls.Add(VerbButton(part.ID + "Delete", DeleteVerb.Text, VerbCommand, part.ID));
+                Controls.Add(VerbButton(part, EditVerb));
+                Controls.Add(VerbButton(part, DeleteVerb));
             }
         }
 
         private void VerbCommand(object sender, CommandEventArgs e)
         {
             WebPart part = WebParts.First(p => p.ID == (string)e.CommandArgument);
-            if (((Control)sender).ID.EndsWith("Edit"))
+            if (e.CommandName == EditVerb.ID)
                 Manager.BeginWebPartEditing(part);
             else
                 Manager.DeleteWebPart(part);
@@ -394,6 +396,7 @@ namespace System.Web.UI.WebControls.WebParts
                     chrome = PartChromeType.TitleAndBorder;
                 if (chrome == PartChromeType.TitleAndBorder || chrome == PartChromeType.BorderOnly)
                     PartChromeStyle.AddAttributesToRender(writer);
+                writer.AddAttribute(HtmlTextWriterAttribute.Id, part.ClientID);
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Padding, Padding + "px");
                 writer.RenderBeginTag(HtmlTextWriterTag.Div);
                 if (!browse || chrome == PartChromeType.TitleAndBorder || chrome == PartChromeType.TitleOnly)
@@ -403,9 +406,9 @@ namespace System.Web.UI.WebControls.WebParts
                     if (!browse && WebPartManager.IsDynamic(part))
                     {
                         if (mode == WebPartManager.EditDisplayMode && EditVerb.Visible)
-                            RenderVerb(writer, part.ID + "Edit");
+                            RenderVerb(writer, part.ID + EditVerb.ID);
                         if (DeleteVerb.Visible)
-                            RenderVerb(writer, part.ID + "Delete");
+                            RenderVerb(writer, part.ID + DeleteVerb.ID);
                     }
                     writer.RenderEndTag();
                 }
@@ -437,7 +440,7 @@ namespace System.Web.UI.WebControls.WebParts
         public Style InstructionTextStyle { get { return _instructionTextStyle ?? (_instructionTextStyle = new Style()); } }
         public Style EditUIStyle { get { return _editUIStyle ?? (_editUIStyle = new Style()); } }
         public TitleStyle FooterStyle { get { return _footerStyle ?? (_footerStyle = new TitleStyle()); } }
-        public WebPartVerb HeaderCloseVerb { get { return _headerCloseVerb ?? (_headerCloseVerb = new WebPartVerb("Close", delegate { }) { Text = "Close" }); } }
+        public WebPartVerb HeaderCloseVerb { get { return _headerCloseVerb ?? (_headerCloseVerb = NewVerb("Close")); } }
 
         protected Button NewButton(string id, string text, EventHandler handler)
         {

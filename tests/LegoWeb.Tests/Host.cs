@@ -15,8 +15,9 @@ namespace LegoWeb.Tests
         public static readonly string Root = FindRoot();
         public readonly string BaseUrl;
         public readonly string RunDirectory;
-        private readonly Process _process;
         private readonly string _scratch;
+        private readonly int _port;
+        private Process _process;
 
         public Host()
         {
@@ -24,14 +25,19 @@ namespace LegoWeb.Tests
             RunDirectory = Path.Combine(scratch, "run");
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            _port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            BaseUrl = "http://127.0.0.1:" + port;
+            BaseUrl = "http://127.0.0.1:" + _port;
+            Start();
+        }
+
+        private void Start()
+        {
             ProcessStartInfo start = new ProcessStartInfo("bash", "\"" + Path.Combine(Root, "start") + "\"");
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
-            start.EnvironmentVariables["LEGOWEB_PORT"] = port.ToString();
-            start.EnvironmentVariables["LEGOWEB_DB"] = Path.Combine(scratch, "legoweb.db");
+            start.EnvironmentVariables["LEGOWEB_PORT"] = _port.ToString();
+            start.EnvironmentVariables["LEGOWEB_DB"] = Path.Combine(_scratch, "legoweb.db");
             start.EnvironmentVariables["LEGOWEB_RUN"] = RunDirectory;
             start.EnvironmentVariables["LEGOWEB_SKIP_BUILD"] = "1";
             _process = Process.Start(start);
@@ -60,11 +66,23 @@ namespace LegoWeb.Tests
             return dir;
         }
 
-        public void Dispose()
+        private void Stop()
         {
             // The start command stops nginx and the fastcgi server on SIGTERM.
             Process.Start("kill", "-TERM " + _process.Id).WaitForExit();
             _process.WaitForExit(30000);
+        }
+
+        // Stops both applications and starts them again on the same port and database.
+        public void Restart()
+        {
+            Stop();
+            Start();
+        }
+
+        public void Dispose()
+        {
+            Stop();
             Directory.Delete(_scratch, true);
         }
     }
