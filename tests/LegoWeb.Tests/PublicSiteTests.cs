@@ -21,15 +21,15 @@ namespace LegoWeb.Tests
         }
 
         // Signs in through the master page's login box.
-        private static string SignInOnSite(Browser browser, string page, string userName = "admin", string password = "legoweb")
+        internal static string SignInOnSite(Browser browser, string page, string userName = "admin", string password = "legoweb")
         {
             browser.Get(page);
             return browser.PostBack(new Dictionary<string, string> { { browser.Name("Login1$UserName"), userName }, { browser.Name("Login1$Password"), password } },
                 button: browser.Name("Login1$LoginButton"));
         }
 
-        // Adds a part of the catalog to a zone of the page and gives its id, the newest of the page.
-        private static string AddPart(Browser browser, string part, string zone)
+        // Signed in as an editor on the page: adds a part of the catalog to a zone and gives its id, the page's newest.
+        internal static string AddPart(Browser browser, string part, string zone)
         {
             browser.PostBack(eventTarget: browser.Name("linkCatalog"));
             Assert.Contains("LEGOWEB Webparts", browser.Html);
@@ -58,6 +58,7 @@ namespace LegoWeb.Tests
                 Assert.Contains("<a href=\"javascript:PopupArea('divLogin');\">", html);
                 Assert.Contains("name=\"ctl00$Login1$UserName\"", html);
             }
+            Assert.Contains("id=\"ctl00_BodyPlaceHolder_WebPartZone1_gwpMENUFLYOUT1\"", browser.Get("/LegoWebSite/UserRegistration.aspx"));
             Assert.Contains("function PopupArea(id)", browser.Get("/LegoWebSite/js/jsPopup.js"));
             browser.Get("/LegoWebSite/App_Themes/lgwsilverblue_demo/WebParts.css");
             Assert.Equal(HttpStatusCode.OK, browser.Status);
