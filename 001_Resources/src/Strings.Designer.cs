@@ -81,6 +81,12 @@ namespace Resources {
             }
         }
 
+        public static string AddNew_Text {
+            get {
+                return ResourceManager.GetString("AddNew.Text", resourceCulture);
+            }
+        }
+
         public static string AddUpdateCategory_Text {
             get {
                 return ResourceManager.GetString("AddUpdateCategory.Text", resourceCulture);
@@ -318,6 +324,12 @@ namespace Resources {
         public static string Delete_Text {
             get {
                 return ResourceManager.GetString("Delete.Text", resourceCulture);
+            }
+        }
+
+        public static string DeleteSuccess_Message {
+            get {
+                return ResourceManager.GetString("DeleteSuccess.Message", resourceCulture);
             }
         }
 
@@ -627,6 +639,12 @@ namespace Resources {
             }
         }
 
+        public static string ManagementCategoriesSection_Text {
+            get {
+                return ResourceManager.GetString("ManagementCategoriesSection.Text", resourceCulture);
+            }
+        }
+
         public static string MediaManager_Text {
             get {
                 return ResourceManager.GetString("MediaManager.Text", resourceCulture);
@@ -852,6 +870,12 @@ namespace Resources {
         public static string PickDate_Text {
             get {
                 return ResourceManager.GetString("PickDate.Text", resourceCulture);
+            }
+        }
+
+        public static string PleaseChooseRecord_Message {
+            get {
+                return ResourceManager.GetString("PleaseChooseRecord.Message", resourceCulture);
             }
         }
 
@@ -1200,6 +1224,12 @@ namespace Resources {
         public static string VietnameseValue_Text {
             get {
                 return ResourceManager.GetString("VietnameseValue.Text", resourceCulture);
+            }
+        }
+
+        public static string WarningExistAlias_Text {
+            get {
+                return ResourceManager.GetString("WarningExistAlias.Text", resourceCulture);
             }
         }
 

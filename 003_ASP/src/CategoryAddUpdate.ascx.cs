@@ -93,6 +93,8 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
         dpTemplateNames.Items.Clear();
 		TemplateController tc = new TemplateController();
         List<TemplateInfo> arrTmpl = tc.GetByType("Content Template");
+        foreach (TemplateInfo tmpl in arrTmpl)
+            dpTemplateNames.Items.Add(tmpl.Name);
     }
     
     #region Properties
@@ -416,13 +418,13 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
             {
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    if (dt.Rows[i]["owner"].ToString() == strID)
+                    if (dt.Rows[i]["CATEGORY_ID"].ToString() == strID || dt.Rows[i]["owner"].ToString() == txtCategoryAlias.Text)
                     {
                         flgIsAlive = true;
                     }
                 }
-                if (!flgIsAlive)
-                    return strings.InvalidPath_Text;
+                if (flgIsAlive)
+                    return strings.WarningExistAlias_Text;
             }
          }
          return "";
@@ -467,4 +469,72 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
         return rolesID;
     }  
 
+    // What the XML-file methods keep while they write a category.
+    private string strGuid = Guid.NewGuid().ToString();
+    private string strParentCategoryID = "0";
+    private bool bEnable = true;
+    protected XmlParseEx xmlParseEx = new XmlParseEx();
+    protected AdminOption option = new AdminOption();
+
+    // The menus listed in a menus file (<menus><menu name="" viTitle="" /></menus>), the path from the application.
+    private List<MenuBase> GetMenu(string fileName)
+    {
+        XmlDocument xdoc = new XmlDocument();
+        xdoc.Load(Server.MapPath("~" + fileName));
+        List<MenuBase> arrMenu = new List<MenuBase>();
+        foreach (XmlElement menu in xdoc.SelectNodes("/menus/menu"))
+            arrMenu.Add(new MenuBase { MenuName = menu.GetAttribute("name"), MenuViTitle = menu.GetAttribute("viTitle") });
+        return arrMenu;
+    }
+
+    // The category's own XML file: ~/Xml/Category_<ID>[_<parent ID>].xml.config.
+    private string GetXmlFileName()
+    {
+        int intParentCatId = Util.CIntDef(dropParentCategories.SelectedValue, 0);
+        return "~/Xml/Category_" + Util.CIntDef(txtCategoryID.Text, 0) + (intParentCatId == 0 ? "" : "_" + intParentCatId) + ".xml.config";
+    }
+
+    // The category given in "?category_id=" is edited (its ID stays); otherwise a new category of the section given
+    // in "?section_id=" is added.
+    public void GetData()
+    {
+        CategoryController categoryController = new CategoryController();
+        DataRow category = Request.QueryString["category_id"] == null ? null : categoryController.GetCategory(int.Parse(Request.QueryString["category_id"]));
+        string sectionId = category == null ? Request.QueryString["section_id"] : category["SECTION_ID"].ToString();
+        dropSections.DataSource = SectionController.GetSections();
+        dropSections.DataTextField = "SECTION_" + LanguageCode.ToUpper() + "_TITLE";
+        dropSections.DataValueField = "SECTION_ID";
+        dropSections.DataBind();
+        dropSections.SelectedValue = sectionId;
+        dropParentCategories.Items.Add(new ListItem(strings.RootLevel_Text, "0"));
+        foreach (DataRow parent in categoryController.GetCategories(int.Parse(sectionId), 1, -1).Rows)
+            if (category == null || !parent["CATEGORY_ID"].Equals(category["CATEGORY_ID"]))
+                dropParentCategories.Items.Add(new ListItem(parent["ORDER_PATH"] + " " + parent["CATEGORY_VI_TITLE"], parent["CATEGORY_ID"].ToString()));
+        lblTitle.Text = (category == null ? strings.AddNew_Text : strings.Update_Text) + " " + strings.Category_Text;
+        if (category == null)
+            return;
+        txtCategoryID.Text = category["CATEGORY_ID"].ToString();
+        txtCategoryID.ReadOnly = true;
+        txtCategoryAlias.Text = category["CATEGORY_ALIAS"].ToString();
+        txtCategoryViTitle.Text = category["CATEGORY_VI_TITLE"].ToString();
+        txtCategoryEnTitle.Text = category["CATEGORY_EN_TITLE"].ToString();
+        dropParentCategories.SelectedValue = category["PARENT_CATEGORY_ID"].ToString();
+        dpTemplateNames.SelectedValue = category["CATEGORY_TEMPLATE_NAME"].ToString();
+        radioIsPublic.Checked = (bool)category["IS_PUBLIC"];
+        radioIsNotPublic.Checked = !radioIsPublic.Checked;
+        hdRoleGuids.Value = category["ADMIN_ROLES"].ToString();
+    }
+
+    // Adds or changes the category in the database; a new category whose ID or alias is in use is refused.
+    public void Save()
+    {
+        bool isUpdate = Request.QueryString["category_id"] != null;
+        string error = isUpdate ? "" : CheckExistIDorAlias();
+        RedirectTo = "CategoryManager.aspx?section_id=" + dropSections.SelectedValue;
+        if (error != "")
+            Errors.Add(error);
+        else
+            new CategoryController().Save(isUpdate, int.Parse(txtCategoryID.Text), int.Parse(dropSections.SelectedValue), int.Parse(dropParentCategories.SelectedValue),
+                txtCategoryViTitle.Text, txtCategoryEnTitle.Text, txtCategoryAlias.Text, GetTemplate(), radioIsPublic.Checked, hdRoleGuids.Value.Trim());
+    }
 }

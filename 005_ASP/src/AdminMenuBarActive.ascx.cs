@@ -15,6 +15,15 @@ public partial class SollenorUserControls_AdminMenuBarActive : System.Web.UI.Use
     protected global::System.Web.UI.WebControls.Literal menunames;
     protected global::System.Web.UI.WebControls.Literal sectionnames;
 
+    // The Contents menu lists the sections, each opening its categories.
+    protected void Page_PreRender(object sender, EventArgs e)
+    {
+        sectionnames.Text = "";
+        foreach (System.Data.DataRow section in SectionController.GetSections().Rows)
+            sectionnames.Text += "<li><a class=\"icon-16-category\" href=\"CategoryManager.aspx?section_id=" + section["SECTION_ID"] + "\">"
+                + HttpUtility.HtmlEncode(section["SECTION_" + ControlBase.LanguageCode.ToUpper() + "_TITLE"]) + "</a></li>\r\n";
+    }
+
     protected void en_Click(object sender, EventArgs e)
     {
         UrlQuery u = new UrlQuery(Request.Url.AbsoluteUri);

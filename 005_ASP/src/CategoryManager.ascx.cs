@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Security.Cryptography;
 using LegoWebAdmin.Controls;
-using Utilities;
 
 public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
 {
@@ -83,8 +82,6 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
                     {
                         categoryId = tempCategoryIdTextbox.Text;
                         categoryManagerGA.CategorySwitchOrder_UpAndDown(categoryId, _categoryManagerData.UserId, ControlBase.LanguageCode, 1);
-                        SetCheckbox();
-                        LoadCategoryManager();
                     }
                 }
             }
@@ -94,6 +91,8 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
                 AlertError(Resources.strings.PleaseChooseRecord_Message);
                 return;
             }
+            SetCheckbox();
+            LoadCategoryManager();
         }
         catch (Exception exception)
         {
@@ -119,8 +118,6 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
                     {
                         categoryId = tempCategoryIdTextbox.Text;
                         categoryManagerGA.CategorySwitchOrder_UpAndDown(categoryId, _categoryManagerData.UserId, ControlBase.LanguageCode, 0);
-                        SetCheckbox();
-                        LoadCategoryManager();
                     }
                 }
             }
@@ -130,6 +127,8 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
                 AlertError(Resources.strings.PleaseChooseRecord_Message);
                 return;
             }
+            SetCheckbox();
+            LoadCategoryManager();
         }
         catch (Exception exception)
         {
@@ -145,6 +144,8 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
 
     protected void categoryManagerDataCommand(object sender, RepeaterCommandEventArgs e)
     {
+        if (e.CommandName == "Page")
+            NavigatorPager_Command(sender, e);
         if ((e.CommandName == "DELETE"))
         {
             try
@@ -195,7 +196,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
     {
         try
         {
-            if (_categoryManagerData.RecordsPerPage == (int)EnumRecordsPerPage.FifteenRecordsPerPage)
+            if (_categoryManagerData.RecordsPerPage == (int)EnumRecordsPerPage.FiveRecordsPerPage)
             {
                 ((ListControl)sender).SelectedValue = "5";
             }
@@ -327,5 +328,78 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
         {
             AlertError(ex.Message);
         }
+    }
+
+    private CategoryController categoryManagerGA = new CategoryController();
+
+    // The categories selected before the list was loaded again, selected again after.
+    private System.Collections.Generic.List<string> _selectedCategories = new System.Collections.Generic.List<string>();
+
+    protected CategoryManagerData _categoryManagerData
+    {
+        get { return new CategoryManagerData(ViewState); }
+    }
+
+    // The section given in "?section_id=".
+    private int SectionId
+    {
+        get { return int.Parse(Request.QueryString["section_id"]); }
+    }
+
+    public string CurrentSection
+    {
+        get { return SectionController.GetSection(SectionId)["SECTION_" + ControlBase.LanguageCode.ToUpper() + "_TITLE"].ToString(); }
+    }
+
+    public void RefreshCategory()
+    {
+        LoadCategoryManager();
+    }
+
+    public void Delete()
+    {
+        if (SelectedCategories().Count == 0)
+            Errors.Add(Resources.strings.PleaseChooseRecord_Message);
+        else
+            categoryManagerDataCommand(categoryManagerRepeater, new RepeaterCommandEventArgs(null, this, new CommandEventArgs("DELETE", null)));
+    }
+
+    public void Edit()
+    {
+        if (SelectedCategories().Count == 0)
+            Errors.Add(Resources.strings.PleaseChooseRecord_Message);
+        else
+            RedirectTo = "CategoryAddUpdate.aspx?category_id=" + SelectedCategories()[0];
+    }
+
+    public void New()
+    {
+        RedirectTo = "CategoryAddUpdate.aspx?section_id=" + SectionId;
+    }
+
+    private System.Collections.Generic.List<string> SelectedCategories()
+    {
+        System.Collections.Generic.List<string> selected = new System.Collections.Generic.List<string>();
+        foreach (RepeaterItem rptItem in categoryManagerRepeater.Items)
+            if (((CheckBox)rptItem.FindControl("chkSelect")).Checked)
+                selected.Add(((TextBox)rptItem.FindControl("txtCategoryId")).Text);
+        return selected;
+    }
+
+    private void SetCheckbox()
+    {
+        _selectedCategories = SelectedCategories();
+    }
+
+    // Shows the page asked for (the last one when there are fewer now) of the section's categories.
+    private void LoadCategoryManager()
+    {
+        int count = categoryManagerGA.CountCategories(SectionId);
+        _categoryManagerData.PageCount = Math.Max(1, (count + _categoryManagerData.RecordsPerPage - 1) / _categoryManagerData.RecordsPerPage);
+        _categoryManagerData.PageNumber = Math.Min(Math.Max(1, _categoryManagerData.PageNumber), _categoryManagerData.PageCount);
+        categoryManagerRepeater.DataSource = categoryManagerGA.GetCategories(SectionId, _categoryManagerData.PageNumber, _categoryManagerData.RecordsPerPage);
+        categoryManagerRepeater.DataBind();
+        foreach (RepeaterItem rptItem in categoryManagerRepeater.Items)
+            ((CheckBox)rptItem.FindControl("chkSelect")).Checked = _selectedCategories.Contains(((TextBox)rptItem.FindControl("txtCategoryId")).Text);
     }
 }

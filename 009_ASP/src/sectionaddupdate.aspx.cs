@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using ASPnetPagedTableTutorial;
 
 
 public partial class Administrator_SectionAddUpdate : System.Web.UI.Page

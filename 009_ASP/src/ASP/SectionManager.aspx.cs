@@ -92,9 +92,9 @@ namespace ASP {
         /// Auto-generated control.
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_adminmenubaractive_ascx __BuildControlAdminMenuBarActive1() {
-            global::usercontrols_adminmenubaractive_ascx __ctrl;
-            __ctrl = new global::usercontrols_adminmenubaractive_ascx();
+        private global::ASP.usercontrols_adminmenubaractive_ascx __BuildControlAdminMenuBarActive1() {
+            global::ASP.usercontrols_adminmenubaractive_ascx __ctrl;
+            __ctrl = new global::ASP.usercontrols_adminmenubaractive_ascx();
             // The field is inherited, so the base page class sees this same instance.
             this.AdminMenuBarActive1 = __ctrl;
             // Joins the user control to the current page so that it goes through its own
@@ -222,9 +222,9 @@ namespace ASP {
         /// Auto-generated control.
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_sectionmanager_ascx __BuildControlSectionManager1() {
-            global::usercontrols_sectionmanager_ascx __ctrl;
-            __ctrl = new global::usercontrols_sectionmanager_ascx();
+        private global::ASP.usercontrols_sectionmanager_ascx __BuildControlSectionManager1() {
+            global::ASP.usercontrols_sectionmanager_ascx __ctrl;
+            __ctrl = new global::ASP.usercontrols_sectionmanager_ascx();
             // The section list control. It is added last, so it is Controls[5] in the content
             // container.
             this.SectionManager1 = __ctrl;
@@ -242,7 +242,7 @@ namespace ASP {
             // reads. Reordering them, or adding a child in between, would render the wrong control
             // in each slot. No literal markup is added as a child; all static markup comes from
             // the render delegate.
-            global::usercontrols_adminmenubaractive_ascx @__ctrl1 = this.__BuildControlAdminMenuBarActive1();
+            global::ASP.usercontrols_adminmenubaractive_ascx @__ctrl1 = this.__BuildControlAdminMenuBarActive1();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
             global::System.Web.UI.WebControls.LinkButton @__ctrl2 = this.__BuildControllinkDeleteButton();
@@ -253,7 +253,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl4);
             global::System.Web.UI.WebControls.Literal @__ctrl5 = this.__BuildControllitErrorSpaceHolder();
             @__parser.AddParsedSubObject(@__ctrl5);
-            global::usercontrols_sectionmanager_ascx @__ctrl6 = this.__BuildControlSectionManager1();
+            global::ASP.usercontrols_sectionmanager_ascx @__ctrl6 = this.__BuildControlSectionManager1();
             @__parser.AddParsedSubObject(@__ctrl6);
             // Once a render delegate is set, the container renders only through __RenderContent2
             // and not through its normal loop over its children.

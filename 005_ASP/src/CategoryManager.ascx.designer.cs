@@ -1,0 +1,4 @@
+public partial class SollenorUserControls_CategoryManager {
+    
+    protected global::System.Web.UI.WebControls.Repeater categoryManagerRepeater;
+}
