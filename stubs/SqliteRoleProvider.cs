@@ -39,6 +39,8 @@ public class SqliteRoleProvider : RoleProvider
 
     public override void CreateRole(string roleName)
     {
+        if (string.IsNullOrWhiteSpace(roleName) || roleName.Contains(","))
+            throw new ArgumentException("A role name must not be empty or hold a comma.");
         if (RoleExists(roleName))
             throw new System.Configuration.Provider.ProviderException("The role " + roleName + " already exists.");
         SqlHelper.ExecuteNonQuery("INSERT INTO LEGOWEB_ROLES (ROLE_NAME) VALUES (@p0)", roleName);

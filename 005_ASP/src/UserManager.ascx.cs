@@ -98,7 +98,7 @@ public partial class SollenorUserControls_UserManager : System.Web.UI.UserContro
         RepeaterItem item = e.Item;
         if (item.ItemIndex != -1)
         {
-            item.DataItem = _userManagerData.dtUsers.Rows[item.ItemIndex];
+            item.DataItem = _userManagerData.dtUsers.Rows[(_userManagerData.PageIndex - 1) * _userManagerData.RecordsPerPage + item.ItemIndex];
             item.DataBind();
         }
 

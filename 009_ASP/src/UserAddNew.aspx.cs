@@ -24,7 +24,7 @@ public class LegoWebAdmin_UserAddNew : System.Web.UI.Page
         // Runs on every request, postbacks included, so the click handlers only run for role
         // members.
         if (!Roles.IsUserInRole("ADMINISTRATORS"))
-            Response.Redirect("ErrorMessage.aspx?ErrorMessage='Bạn không có quyền truy cập vào tính năng này!'");
+            Response.Redirect("ErrorMessage.aspx?content='Bạn không có quyền truy cập vào tính năng này!'");
     }
 
     protected void linkSaveButton_Click(object sender, EventArgs e)
