@@ -1,7 +1,7 @@
 /*
  * The categories of the sections (table LEGOWEB_CATEGORIES): a section's categories in tree order, a page at a time,
  * each with its ORDER_PATH (its order numbers from the top level down, e.g. "2.1"); one category; saving one, moving
- * one up or down among its siblings, deleting one with the categories under it.
+ * one up or down among its siblings, deleting one with the categories under it; a section's categories as an XML tree.
  */
 using System;
 using System.Data;
@@ -70,6 +70,23 @@ public class CategoryController
             + " JOIN UNDER ON C.PARENT_CATEGORY_ID = UNDER.CATEGORY_ID) DELETE FROM LEGOWEB_CATEGORIES WHERE CATEGORY_ID IN (SELECT CATEGORY_ID FROM UNDER)",
             Convert.ToInt32(categoryId));
         return new CategoryDto();
+    }
+
+    // The section's categories as a tree of <category CATEGORY_ID=".." CATEGORY_VI_TITLE=".." CATEGORY_EN_TITLE="..">
+    // elements under <categories>.
+    public string GetCategoryTreeXml(int sectionId)
+    {
+        XmlDocument document = new XmlDocument();
+        document.AppendChild(document.CreateElement("categories"));
+        foreach (DataRow row in GetCategories(sectionId, 1, -1).Rows)
+        {
+            XmlElement category = document.CreateElement("category");
+            foreach (string column in new[] { "CATEGORY_ID", "CATEGORY_VI_TITLE", "CATEGORY_EN_TITLE" })
+                category.SetAttribute(column, row[column].ToString());
+            XmlNode parent = document.SelectSingleNode("//category[@CATEGORY_ID='" + row["PARENT_CATEGORY_ID"] + "']") ?? document.DocumentElement;
+            parent.AppendChild(category);
+        }
+        return document.OuterXml;
     }
 
     // The categories of a categories XML file (its root's content), as the nodes of the administrator's tree.

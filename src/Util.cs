@@ -1,12 +1,13 @@
 /*
- * Helpers of the category form (CategoryAddUpdate): its config files under ~/Xml/ and their XSL transforms, the
- * session, the user's roles and the categories in the database.
+ * Helpers of the category form (CategoryAddUpdate) and the content preview: config files and templates under ~/Xml/
+ * and their XSL transforms, the session, the user's roles and the categories in the database.
  */
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Web;
 using System.Web.Security;
 using System.Xml;
@@ -16,6 +17,9 @@ using LegoWebDAL;
 public static class Util
 {
     public const string FILE_PATH_SEPARATOR = "/";
+
+    // The folder of the content templates (XSL), which GetTemplateNames(..., "content") lists.
+    public const string SEG_FILE_PATH = "~/Xml/content";
 
     // The back office's folder inside its application: the application's root.
     public static string AdminLocalPath = "";
@@ -95,9 +99,24 @@ public static class Util
         return string.Join(",", list);
     }
 
+    // A file under ~/Xml/, or a file by its full path.
     public static XslCompiledTransform CreateXslTransformForFile(string fileName)
     {
-        return Xml.CreateXslTransform(HttpContext.Current.Server.MapPath("~/Xml/" + fileName));
+        return Xml.CreateXslTransform(Path.IsPathRooted(fileName) ? fileName : HttpContext.Current.Server.MapPath("~/Xml/" + fileName));
+    }
+
+    // The template files of a type: the files "*.extension" in ~/Xml/type.
+    public static FileInfo[] GetTemplateNames(string extension, string type)
+    {
+        return new DirectoryInfo(HttpContext.Current.Server.MapPath("~/Xml/" + type)).GetFiles("*." + extension);
+    }
+
+    // What the templates are handed besides the content: the language of the request ("language", e.g. vi-VN).
+    public static XsltArgumentList AddOtherParamInXls()
+    {
+        XsltArgumentList arguments = new XsltArgumentList();
+        arguments.AddParam("language", "", Thread.CurrentThread.CurrentUICulture.Name);
+        return arguments;
     }
 
     public static string ApplyXslTransform(string xml, XslCompiledTransform transform, XsltArgumentList arguments)

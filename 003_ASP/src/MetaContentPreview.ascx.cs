@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using LawPortal.Module;
 using Resources;
 
 [ControlTypeGuid("847f3352-3e2e-4241-8f12-050363b1039f")]
@@ -33,7 +32,10 @@ public partial class SollenorUserControls_MetaContentPreview : ControlBase
                 }
             }
 
+            txtID.Text = Request.QueryString["meta_content_id"];
             dtbl = GetContentPreview();
+            if (dtbl != null && dtbl.Rows.Count > 0)
+                ShowPreview(GetXMLDoc(), GetTemplateName());
         }
         #endregion
     }
@@ -106,5 +108,8 @@ public partial class SollenorUserControls_MetaContentPreview : ControlBase
 
     public void dpTemplateNames_SelectedIndexChanged(object sender, EventArgs e)
     {
+        dtbl = GetContentPreview();
+        if (dtbl != null && dtbl.Rows.Count > 0)
+            ShowPreview(GetXMLDoc(), GetTemplateName());
     }
 }

@@ -5,5 +5,5 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using LegoWebAdmin.Controls;
 
-public partial class SollenorUserControls_MetaContentManager : System.Web.UI.UserControl {
+public partial class SollenorUserControls_MetaContentManager : ControlBaseSollenor {
 }

@@ -34,8 +34,8 @@ namespace LegoWeb.Tests
         }
 
         // Posts the current page's form back: its fields, changed by "values"; a link button by its control name
-        // in __EVENTTARGET, or a submit button by name.
-        public string PostBack(IDictionary<string, string> values = null, string eventTarget = "", string button = null)
+        // in __EVENTTARGET (with __EVENTARGUMENT, e.g. a tree node's), or a submit button by name.
+        public string PostBack(IDictionary<string, string> values = null, string eventTarget = "", string button = null, string eventArgument = "")
         {
             Dictionary<string, string> fields = Fields();
             foreach (var pair in values ?? new Dictionary<string, string>())
@@ -46,7 +46,7 @@ namespace LegoWeb.Tests
                     fields[pair.Key] = pair.Value;
             }
             fields["__EVENTTARGET"] = eventTarget;
-            fields["__EVENTARGUMENT"] = "";
+            fields["__EVENTARGUMENT"] = eventArgument;
             if (button != null)
                 fields[button] = Regex.Match(Html, "name=\"" + Regex.Escape(button) + "\"[^>]*value=\"([^\"]*)\"").Groups[1].Value;
             string action = WebUtility.HtmlDecode(Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"").Groups[1].Value);

@@ -17,7 +17,7 @@ namespace LegoWeb.Tests
         }
 
         // A new section, its category list open; its categories' IDs are the section's ID * 100 + 1, 2, ...
-        private static int OpenNewSection(Browser browser)
+        internal static int OpenNewSection(Browser browser)
         {
             int section = SectionsTests.NewId();
             browser.SignIn();
@@ -28,7 +28,7 @@ namespace LegoWeb.Tests
         }
 
         // Adds a category through New and the form; back on the list.
-        private static string AddCategory(Browser browser, int id, string alias, Dictionary<string, string> more = null)
+        internal static string AddCategory(Browser browser, int id, string alias, Dictionary<string, string> more = null)
         {
             browser.PostBack(eventTarget: browser.Name("linkNewButton"));
             var values = new Dictionary<string, string> { { browser.Name("txtCategoryID"), id.ToString() },

@@ -98,9 +98,9 @@ namespace ASP {
         /// Auto-generated control.
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_adminmenubardeactive_ascx __BuildControlAdminMenuBarDeactive1() {
-            global::usercontrols_adminmenubardeactive_ascx __ctrl;
-            __ctrl = new global::usercontrols_adminmenubardeactive_ascx();
+        private global::ASP.usercontrols_adminmenubardeactive_ascx __BuildControlAdminMenuBarDeactive1() {
+            global::ASP.usercontrols_adminmenubardeactive_ascx __ctrl;
+            __ctrl = new global::ASP.usercontrols_adminmenubardeactive_ascx();
             // Assigned to the inherited field so that base-class code reaches the same instance.
             this.AdminMenuBarDeactive1 = __ctrl;
             // Joins the menu bar control to the current page so it runs its own lifecycle within
@@ -231,9 +231,9 @@ namespace ASP {
         /// Auto-generated control.
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_metacontenteditor_ascx __BuildControlMetaContentEditor1() {
-            global::usercontrols_metacontenteditor_ascx __ctrl;
-            __ctrl = new global::usercontrols_metacontenteditor_ascx();
+        private global::ASP.usercontrols_metacontenteditor_ascx __BuildControlMetaContentEditor1() {
+            global::ASP.usercontrols_metacontenteditor_ascx __ctrl;
+            __ctrl = new global::ASP.usercontrols_metacontenteditor_ascx();
             // The editor control goes into the inherited field. It is added last, so it becomes
             // Controls[5].
             this.MetaContentEditor1 = __ctrl;
@@ -249,7 +249,7 @@ namespace ASP {
         private void __BuildControlContent2(global::System.Web.UI.Control __ctrl) {
             // The order of these calls sets the indexes 0 to 5 used by __RenderContent2. Moving
             // one call would put the wrong control in each slot.
-            global::usercontrols_adminmenubardeactive_ascx @__ctrl1 = this.__BuildControlAdminMenuBarDeactive1();
+            global::ASP.usercontrols_adminmenubardeactive_ascx @__ctrl1 = this.__BuildControlAdminMenuBarDeactive1();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
             global::System.Web.UI.WebControls.LinkButton @__ctrl2 = this.__BuildControllinkPreviewButton();
@@ -260,7 +260,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl4);
             global::System.Web.UI.WebControls.Literal @__ctrl5 = this.__BuildControllitErrorSpaceHolder();
             @__parser.AddParsedSubObject(@__ctrl5);
-            global::usercontrols_metacontenteditor_ascx @__ctrl6 = this.__BuildControlMetaContentEditor1();
+            global::ASP.usercontrols_metacontenteditor_ascx @__ctrl6 = this.__BuildControlMetaContentEditor1();
             @__parser.AddParsedSubObject(@__ctrl6);
             // With a delegate set, only __RenderContent2 decides what markup appears and where
             // each child goes.

@@ -13,7 +13,6 @@ namespace ASP {
     using System.Security.Permissions;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.DataAccess;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.UI;
@@ -84,7 +83,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            System.Web.UI.ResourceBasedLiteralControl @__resourceLiteral1 = this.CreateResourceBasedLiteralControl(17911, 256, true);
+            System.Web.UI.LiteralControl @__resourceLiteral1 = this.CreateResourceBasedLiteralControl(17911, 256, true);
             @__parser.AddParsedSubObject(@__resourceLiteral1);
         }
         
@@ -93,9 +92,9 @@ namespace ASP {
         /// and ties it to this page before it is added to the content container.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_adminmenubaractive_ascx @__BuildControlAdminMenuBarActive1() {
-            global::usercontrols_adminmenubaractive_ascx @__ctrl;
-            @__ctrl = new global::usercontrols_adminmenubaractive_ascx();
+        private global::ASP.usercontrols_adminmenubaractive_ascx @__BuildControlAdminMenuBarActive1() {
+            global::ASP.usercontrols_adminmenubaractive_ascx @__ctrl;
+            @__ctrl = new global::ASP.usercontrols_adminmenubaractive_ascx();
             this.AdminMenuBarActive1 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AdminMenuBarActive1";
@@ -174,9 +173,9 @@ namespace ASP {
         /// handlers in the base page can reach the listing.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::usercontrols_metacontenttrash_ascx @__BuildControlMetaContentTrash1() {
-            global::usercontrols_metacontenttrash_ascx @__ctrl;
-            @__ctrl = new global::usercontrols_metacontenttrash_ascx();
+        private global::ASP.usercontrols_metacontenttrash_ascx @__BuildControlMetaContentTrash1() {
+            global::ASP.usercontrols_metacontenttrash_ascx @__ctrl;
+            @__ctrl = new global::ASP.usercontrols_metacontenttrash_ascx();
             this.MetaContentTrash1 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "MetaContentTrash1";
@@ -189,7 +188,7 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
-            global::usercontrols_adminmenubaractive_ascx @__ctrl1 = this.@__BuildControlAdminMenuBarActive1();
+            global::ASP.usercontrols_adminmenubaractive_ascx @__ctrl1 = this.@__BuildControlAdminMenuBarActive1();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.LinkButton @__ctrl2 = this.@__BuildControllinkRestoreButton();
@@ -198,7 +197,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl3);
             System.Web.UI.WebControls.Literal @__ctrl4 = this.@__BuildControllitErrorSpaceHolder();
             @__parser.AddParsedSubObject(@__ctrl4);
-            global::usercontrols_metacontenttrash_ascx @__ctrl5 = this.@__BuildControlMetaContentTrash1();
+            global::ASP.usercontrols_metacontenttrash_ascx @__ctrl5 = this.@__BuildControlMetaContentTrash1();
             @__parser.AddParsedSubObject(@__ctrl5);
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__RenderContent2));
         }
