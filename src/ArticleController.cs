@@ -2,10 +2,16 @@
  * The contents (table LEGOWEB_META_CONTENTS) and the contents related to them (LEGOWEB_RELATED_CONTENTS): a category's
  * contents out of the trash a page at a time, the trash, one content item as a row or as XML for the preview's
  * templates; saving one, setting its status (1 published, 0 not, -1 in the trash), moving it up or down among its
- * category's contents, deleting it for good; linking related contents.
+ * category's contents, deleting it for good; linking related contents. The public site reads only the contents that
+ * its visitor may read, and counts their reads.
  */
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
+using System.Security.Principal;
+using System.Web;
+using System.Web.Security;
 using LegoWebDAL;
 
 public class ArticleController
@@ -104,5 +110,68 @@ public class ArticleController
     public void AddRelatedArticle(int metaContentId, int relatedContentId)
     {
         SqlHelper.ExecuteNonQuery("INSERT OR IGNORE INTO LEGOWEB_RELATED_CONTENTS (META_CONTENT_ID, RELATED_CONTENT_ID) VALUES (@p0, @p1)", metaContentId, relatedContentId);
+    }
+
+    // The public site's orders: the newest first, the most read first, the editor's order.
+    public const string Newest = "M.CREATED_DATE DESC, M.META_CONTENT_ID DESC", MostRead = "M.READ_COUNT DESC, M.META_CONTENT_ID DESC",
+        InOrder = "M.ORDER_NUMBER";
+
+    // The items of the visitor's language in category @p0 (0: in any) whose title, summary or text holds @p1 (null: any).
+    private const string Listed = "(@p0 = 0 OR M.CATEGORY_ID = @p0) AND M.LANG_CODE = @p2"
+        + " AND (@p1 IS NULL OR M.META_CONTENT_TITLE LIKE @p1 OR M.CONTENT_SUMMARY LIKE @p1 OR M.CONTENT_HTML LIKE @p1)";
+
+    // One page of the items that the visitor may read (see Readable), in category categoryId (0: in any), in the
+    // visitor's language, holding the words (null: any), in the order given.
+    public DataTable GetPublicArticles(int categoryId, string words, string order, int pageNumber, int recordsPerPage)
+    {
+        return Readable("M.*", Listed + " ORDER BY " + order + " LIMIT @p3 OFFSET @p4", categoryId, Like(words), Language(), recordsPerPage,
+            (pageNumber - 1) * recordsPerPage);
+    }
+
+    public int CountPublicArticles(int categoryId, string words)
+    {
+        return Convert.ToInt32(Readable("COUNT(*)", Listed, categoryId, Like(words), Language()).Rows[0][0]);
+    }
+
+    // The item if the visitor may read it, with its read counted; else null.
+    public DataRow ReadPublicArticle(int metaContentId)
+    {
+        DataTable item = Readable("M.*", "M.META_CONTENT_ID = @p0", metaContentId);
+        if (item.Rows.Count == 0)
+            return null;
+        SqlHelper.ExecuteNonQuery("UPDATE LEGOWEB_META_CONTENTS SET READ_COUNT = READ_COUNT + 1 WHERE META_CONTENT_ID = @p0", metaContentId);
+        return item.Rows[0];
+    }
+
+    public DataTable GetPublicRelatedArticles(int metaContentId)
+    {
+        return Readable("M.*", "M.META_CONTENT_ID IN (SELECT RELATED_CONTENT_ID FROM LEGOWEB_RELATED_CONTENTS WHERE META_CONTENT_ID = @p0)", metaContentId);
+    }
+
+    private static string Like(string words)
+    {
+        return words == null ? null : "%" + words + "%";
+    }
+
+    private static string Language()
+    {
+        return GeneralFunctions.ShortLanguage(CultureInfo.CurrentUICulture.Name);
+    }
+
+    // The items that the visitor of the request may read: published, in a public category, open to anyone, to
+    // signed-in visitors (access level 1) or to one of the visitor's roles (level 2); "where" takes values @p0...
+    private static DataTable Readable(string select, string where, params object[] values)
+    {
+        List<object> all = new List<object>(values);
+        IIdentity visitor = HttpContext.Current.User.Identity;
+        all.Add(visitor.IsAuthenticated);
+        string access = "M.ACCESS_LEVEL = 0 OR M.ACCESS_LEVEL = 1 AND @p" + (all.Count - 1);
+        foreach (string role in visitor.IsAuthenticated ? Roles.GetRolesForUser(visitor.Name) : new string[0])
+        {
+            all.Add("," + role + ",");
+            access += " OR M.ACCESS_LEVEL = 2 AND instr(',' || M.ACCESS_ROLES || ',', @p" + (all.Count - 1) + ") > 0";
+        }
+        return SqlHelper.ExecuteDataTable("SELECT " + select + " FROM LEGOWEB_META_CONTENTS M JOIN LEGOWEB_CATEGORIES C ON C.CATEGORY_ID = M.CATEGORY_ID"
+            + " WHERE M.RECORD_STATUS = 1 AND C.IS_PUBLIC = 1 AND (" + access + ") AND " + where, all.ToArray());
     }
 }

@@ -999,6 +999,12 @@ namespace Resources {
             }
         }
 
+        public static string RelatedContents_Text {
+            get {
+                return ResourceManager.GetString("RelatedContents.Text", resourceCulture);
+            }
+        }
+
         public static string RememberMeNextTime_Text {
             get {
                 return ResourceManager.GetString("RememberMeNextTime.Text", resourceCulture);

@@ -6,21 +6,8 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using app.common.functions;
 
-using com.lose.dt.dl;
 using LegoWebSite;
-using LegoWebSite.User;
-using LegoWebSite.AppHistory;
-using LegoWebSite.Criteria;
-using LegoWebSite.FrontEnd;
-using LegoWebSite.MessageTemplate;
-using LegoWebSite.SecurityCategory;
-using LegoWebSite.Content;
-using LegoWebSite.GunDraw;
-using LegoWebSite.GunDrawPlay;
-using LegoWebSite.GunDrawDetail;
-using LegoWebSite.GunDrawDetailPlay;
 
 public partial class Webparts_WEBSEARCHRESULT : LegoBasePartsUserControl
 {
@@ -34,6 +21,37 @@ public partial class Webparts_WEBSEARCHRESULT : LegoBasePartsUserControl
 
     protected new void Page_Init(object sender, EventArgs e)
     {
+    }
+
+    // The contents holding the words of WebSearch.aspx's query value "keywords", from the first page; none for no words.
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+            Search(1);
+    }
+
+    protected void contentSearchDataCommand(object source, RepeaterCommandEventArgs e)
+    {
+        if (e.CommandName == LegoWebSite.Controls.Navigator.PageCommand)
+            Search(int.Parse(e.CommandArgument.ToString()));
+    }
+
+    private void Search(int pageNumber)
+    {
+        string words = (Request.QueryString["keywords"] ?? "").Trim();
+        if (words == "")
+            return;
+        _contentSearchData = new ContentSearchData(words, pageNumber);
+        if (_contentSearchData.RecordCount == 0)
+        {
+            labelMessages.Text = GetNoResult();
+            return;
+        }
+        int first = (_contentSearchData.PageNumber - 1) * ContentSearchData.RecordsPerPage + 1;
+        labelMessages.Text = string.Format("{0} {1} {2} {3} {4} {5} {6}", GetShowing(), first, GetTo(), first + _contentSearchData.Contents.Rows.Count - 1,
+            GetOf(), _contentSearchData.RecordCount, GetResult());
+        contentSearchRepeater.DataSource = _contentSearchData.Contents;
+        contentSearchRepeater.DataBind();
     }
 
 

@@ -118,7 +118,7 @@ namespace LegoWebAdmin.Controls
             int first = Math.Max(1, Math.Min(current - size / 2, max - size + 1));
             for (int page = first; page <= Math.Min(max, first + size - 1); page++)
             {
-                PagerItem item = new PagerItem(page);
+                PagerItem item = CreateItem(page);
                 ITemplate template = page == current ? PageOffTemplate : PageOnTemplate;
                 if (template != null)
                     template.InstantiateIn(item);
@@ -134,6 +134,11 @@ namespace LegoWebAdmin.Controls
             base.OnDataBinding(e);
             ChildControlsCreated = false;
             EnsureChildControls();
+        }
+
+        protected virtual PagerItem CreateItem(int pageNumber)
+        {
+            return new PagerItem(pageNumber);
         }
     }
 

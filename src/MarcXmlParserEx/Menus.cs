@@ -1,6 +1,7 @@
 /*
- * The menu data of the back office (tables LEGOWEB_MENUS and LEGOWEB_MENU_TYPES). The menu editor works on data sets
- * whose columns carry its own names (MenuId, MenuType, ViTitle, ...); the lists read the table's MENU_* columns.
+ * The menu data (tables LEGOWEB_MENUS and LEGOWEB_MENU_TYPES) of the back office and of the public site's menus. The
+ * menu editor works on data sets whose columns carry its own names (MenuId, MenuType, ViTitle, ...); the lists read
+ * the table's MENU_* columns.
  */
 using System;
 using System.Data;
@@ -79,6 +80,13 @@ namespace MarcXmlParserEx
             return SqlHelper.ExecuteDataTable("SELECT m.MENU_ID, m.MENU_VI_TITLE, m.MENU_EN_TITLE, m.MENU_LINK_URL, m.IS_PUBLIC, m.ORDER_PATH, "
                 + "t.MENU_TYPE_VI_TITLE FROM LEGOWEB_MENUS m LEFT JOIN LEGOWEB_MENU_TYPES t ON t.MENU_TYPE_ID = m.MENU_TYPE_ID "
                 + "WHERE m.MENU_TYPE_ID = @p0 ORDER BY m.ORDER_PATH, m.MENU_ID LIMIT @p1 OFFSET @p2", menuTypeId, recordsPerPage, (pageNumber - 1) * recordsPerPage);
+        }
+
+        // The published items of a type in their order, for the public site's menus.
+        public DataTable GetPublicMenus(int menuTypeId)
+        {
+            return SqlHelper.ExecuteDataTable("SELECT MENU_ID, PARENT_MENU_ID, MENU_VI_TITLE, MENU_EN_TITLE, MENU_LINK_URL, LINK_CATEGORY FROM LEGOWEB_MENUS "
+                + "WHERE MENU_TYPE_ID = @p0 AND IS_PUBLIC = 1 ORDER BY ORDER_PATH, MENU_ID", menuTypeId);
         }
 
         public void SetPublic(int menuId, bool isPublic)

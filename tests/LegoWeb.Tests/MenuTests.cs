@@ -68,7 +68,7 @@ namespace LegoWeb.Tests
         }
 
         // Opens the item editor from the type's list, picks the type and saves the fields given; returns the new ID.
-        private static int AddMenu(Browser browser, int menuTypeId, string viTitle, Dictionary<string, string> fields = null)
+        internal static int AddMenu(Browser browser, int menuTypeId, string viTitle, Dictionary<string, string> fields = null)
         {
             int menuId = Interlocked.Increment(ref _lastMenuId);
             browser.Get("/LegoWebAdmin/MenuManager.aspx?menu_type_id=" + menuTypeId);

@@ -18,7 +18,7 @@ namespace LegoWeb.Tests
 
         // A new section with categories section * 100 + 1 and + 2 (under the first), its content list open with the
         // section chosen.
-        private static int OpenNewSection(Browser browser)
+        internal static int OpenNewSection(Browser browser)
         {
             int section = CategoriesTests.OpenNewSection(browser);
             CategoriesTests.AddCategory(browser, section * 100 + 1, "c1-" + section, new Dictionary<string, string> { { "txtCategoryEnTitle", "Kind " + (section * 100 + 1) } });
@@ -30,14 +30,14 @@ namespace LegoWeb.Tests
         }
 
         // Clicks the category's node in the tree.
-        private static string ChooseCategory(Browser browser, int categoryId)
+        internal static string ChooseCategory(Browser browser, int categoryId)
         {
             string node = Regex.Match(browser.Html, "&#39;(sel\\|[0-9_]+)&#39;\\)\">Kind " + categoryId + "</a>").Groups[1].Value;
             return browser.PostBack(eventTarget: browser.Name("CategoryTree"), eventArgument: node);
         }
 
         // Adds an item through New and the editor; back on the list. Returns its ID.
-        private static string AddContent(Browser browser, string title, Dictionary<string, string> more = null)
+        internal static string AddContent(Browser browser, string title, Dictionary<string, string> more = null)
         {
             browser.PostBack(eventTarget: browser.Name("linkNewButton"));
             var values = new Dictionary<string, string> { { browser.Name("txtMetaContentTitle"), title } };
@@ -54,7 +54,7 @@ namespace LegoWeb.Tests
         }
 
         // The list posted back with "button" clicked and the rows of these IDs selected.
-        private static string Click(Browser browser, string button, params string[] ids)
+        internal static string Click(Browser browser, string button, params string[] ids)
         {
             var values = new Dictionary<string, string>();
             foreach (Match row in Regex.Matches(browser.Html, "<tr class=\"row.*?</tr>", RegexOptions.Singleline))
@@ -63,7 +63,7 @@ namespace LegoWeb.Tests
             return browser.PostBack(values, browser.Name(button));
         }
 
-        private static string Row(Browser browser, string title)
+        internal static string Row(Browser browser, string title)
         {
             return Regex.Match(browser.Html, "<tr class=\"row[^\"]*\">(?:(?!</tr>).)*>" + title + "</a>.*?</tr>", RegexOptions.Singleline).Value;
         }

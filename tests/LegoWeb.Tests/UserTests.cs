@@ -30,7 +30,7 @@ namespace LegoWeb.Tests
         }
 
         // Fills UserAddNew.aspx (assigning the roles first) and saves it.
-        private static void AddUser(Browser browser, string name, string confirm = "secret1", params string[] roles)
+        internal static void AddUser(Browser browser, string name, string confirm = "secret1", params string[] roles)
         {
             browser.Get("/LegoWebAdmin/UserAddNew.aspx");
             foreach (string role in roles)

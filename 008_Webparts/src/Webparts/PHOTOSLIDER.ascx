@@ -1,6 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeBehind="PHOTOSLIDER.ascx.cs" Inherits="Webparts_PHOTOSLIDER" %>
 <%@ Register assembly="System.Web.Extensions, Version=4.0.0.0, Culture=neutral, PublicKeyToken=31bf3856ad364e35" namespace="System.Web.UI" tagprefix="asp" %>
 
+<asp:Literal ID="litBoxTop" runat="server"></asp:Literal>
 <div class="slider-wrapper">
    <div id="slider" class="nivoSlider">
          <img src="images/EKT_v2_educ.jpg" title="#caption" />
@@ -38,6 +39,5 @@
        code
     </div>
 </div>
-<asp:Literal ID="litBoxTop" runat="server"></asp:Literal>
 <asp:Literal ID="litContent" runat="server"></asp:Literal>
 <asp:Literal ID="litBoxBottom" runat="server"></asp:Literal>

@@ -5,12 +5,8 @@
 
 
   <DIV class=sdayl></DIV>
-    <FORM action="/групповые_методы_анализа_систем_уравнений-47.htm" method=get 
-    name=sa="">
-    <INPUT TYPE="hidden" NAME="type" VALUE="255">
-    <INPUT class=sRequestText maxLength=1024 name=r="" value="Поиск по сайту...">	
-    <INPUT class=sSubmit type=submit value="Поиск по сайту">
-  </FORM>
+    <asp:TextBox ID="txtKeywords" runat="server" CssClass="sRequestText" MaxLength="1024"></asp:TextBox>
+    <asp:Button ID="btnSearch" runat="server" CssClass="sSubmit" Text="<%$ Resources:strings, Search.Text %>" OnClick="btnSearch_Click" />
 
 
 <asp:Literal ID="litBoxBottom" runat="server"></asp:Literal>

@@ -1,0 +1,75 @@
+/*
+ * The two-column section navigator part (Webparts/CONTENTNAVIGATOR2COLUMNS.ascx): the categories between the box literals.
+ */
+namespace ASP {
+    using System;
+    using System.Web;
+    using System.Web.UI;
+    using System.Web.UI.WebControls;
+    
+    
+    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+    public class webparts_contentnavigator2columns_ascx : global::Webparts_CONTENTNAVIGATOR2COLUMNS {
+        
+        private static bool __initialized;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public webparts_contentnavigator2columns_ascx() {
+            this.AppRelativeVirtualPath = "~/Webparts/CONTENTNAVIGATOR2COLUMNS.ascx";
+            if ((global::ASP.webparts_contentnavigator2columns_ascx.__initialized == false)) {
+                global::ASP.webparts_contentnavigator2columns_ascx.__initialized = true;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControllitBoxTop() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.litBoxTop = @__ctrl;
+            @__ctrl.ID = "litBoxTop";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControllitContent() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.litContent = @__ctrl;
+            @__ctrl.ID = "litContent";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Literal __BuildControllitBoxBottom() {
+            global::System.Web.UI.WebControls.Literal @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.litBoxBottom = @__ctrl;
+            @__ctrl.ID = "litBoxBottom";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(webparts_contentnavigator2columns_ascx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControllitBoxTop());
+            @__parser.AddParsedSubObject(this.__BuildControllitContent());
+            @__parser.AddParsedSubObject(this.__BuildControllitBoxBottom());
+            @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control1));
+        }
+        
+        private void __Render__control1(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer) {
+            parameterContainer.Controls[0].RenderControl(__w);
+            __w.Write("\n");
+            parameterContainer.Controls[1].RenderControl(__w);
+            __w.Write("\n");
+            parameterContainer.Controls[2].RenderControl(__w);
+            __w.Write("\n");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+    }
+}
