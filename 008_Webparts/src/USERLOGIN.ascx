@@ -111,6 +111,7 @@
 		</div>
 		<div id="divPasswordRecovery" runat="server" visible="false">
 			<asp:PasswordRecovery ID="PasswordRecovery1" runat="server"
+            onsendingmail="PasswordRecovery1_SendingMail" onsendmailerror="PasswordRecovery1_SendMailError"
             SuccessText="Mật khẩu đã được gửi tới email của bạn">
 				<UserNameTemplate>
 				<table cellpadding="1" cellspacing="0" border="0">

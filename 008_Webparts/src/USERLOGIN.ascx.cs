@@ -12,6 +12,14 @@ public partial class Webparts_USERLOGIN : System.Web.UI.UserControl
 	string ID;
 	protected void Page_Load(object sender, EventArgs e)
 	{
+		// The form that a link below loaded stays for the post-backs that follow.
+		if (ViewState["LoadedControl"] != null)
+			this.Controls.Add(this.Page.LoadControl((string)ViewState["LoadedControl"]));
+		// Mono names a Login's validation group after its ID, which the master page's Login1 shares: this one gets its own.
+		((BaseValidator)Login1.FindControl("UserNameRequired")).ValidationGroup = Login1.UniqueID;
+		((BaseValidator)Login1.FindControl("PasswordRequired")).ValidationGroup = Login1.UniqueID;
+		((IButtonControl)Login1.FindControl("LoginButton")).ValidationGroup = Login1.UniqueID;
+		if (IsPostBack) return;
 		if (Request.IsAuthenticated)
 		{
 			ID=Page.User.Identity.Name;
@@ -40,7 +48,8 @@ public partial class Webparts_USERLOGIN : System.Web.UI.UserControl
 	}
 	protected void OnLoginError(object sender, System.EventArgs e)
 	{
-		Login1.HelpPageText="<p style=\"margin-top:15px; color:#FF0000;\">Sai tên truy c?p ho?c m?t kh?u</p>";
+		// Mono's Login never renders HelpPageText; it shows FailureText, which it sets after this event.
+		Login1.FailureText="<p style=\"margin-top:15px; color:#FF0000;\">Sai tên truy cập hoặc mật khẩu</p>";
 	}
 	protected void OnLoggedIn(object sender, System.EventArgs e)
 	{
@@ -51,8 +60,9 @@ public partial class Webparts_USERLOGIN : System.Web.UI.UserControl
 	protected void linkUserUpdateProfile_Click(object sender, EventArgs e)
 	{
 		Control control = this.Page.LoadControl(Fenvovia1.duongdanwebcore+"Webparts/USERUPDATEPROFILE.ascx");
-		this.Page.Controls.Clear();
-		this.Page.Controls.Add(control);
+		ViewState["LoadedControl"] = ((TemplateControl)control).AppRelativeVirtualPath;
+		divUserInfo.Visible = false;
+		this.Controls.Add(control);
 	}
 	protected void linkUserChangePassword_Click(object sender, EventArgs e)
 	{
@@ -62,8 +72,9 @@ public partial class Webparts_USERLOGIN : System.Web.UI.UserControl
 	protected void linkUserRegistration_Click(object sender, System.EventArgs eventArgs)
 	{
 		Control control = this.Page.LoadControl(Fenvovia1.duongdanwebcore + "Webparts/USERREGISTRATION.ascx");
-		this.Page.Controls.Clear();
-		this.Page.Controls.Add(control);
+		ViewState["LoadedControl"] = ((TemplateControl)control).AppRelativeVirtualPath;
+		divLogin.Visible = false;
+		this.Controls.Add(control);
 	}
 
 	protected void linkPasswordRecovery_Click(object sender, System.EventArgs eventArgs)
@@ -83,6 +94,16 @@ public partial class Webparts_USERLOGIN : System.Web.UI.UserControl
 	{
 		divChangePassword.Visible = false;
 		divUserInfo.Visible = true;
+	}
+	// Mono's PasswordRecovery sends through an SmtpClient that ignores the pickup folder of web.config: the mail goes
+	// out here, and the failure of its own sending that follows is no error.
+	protected void PasswordRecovery1_SendingMail(object sender, MailMessageEventArgs e)
+	{
+		new ConfiguredSmtpClient().Send(e.Message);
+	}
+	protected void PasswordRecovery1_SendMailError(object sender, SendMailErrorEventArgs e)
+	{
+		e.Handled = true;
 	}
 	protected void ShowPasswordRecovery()
 	{
