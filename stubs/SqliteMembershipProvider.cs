@@ -230,7 +230,11 @@ public class SqliteMembershipProvider : MembershipProvider
             throw new MembershipPasswordException("The user is locked out.");
         if (RequiresQuestionAndAnswer && (row["PASSWORD_ANSWER"] as string) != Hash((string)row["PASSWORD_SALT"], (answer ?? "").ToLowerInvariant()))
             throw new MembershipPasswordException("The password answer is wrong.");
-        string password = Membership.GeneratePassword(Math.Max(MinRequiredPasswordLength, 8), MinRequiredNonAlphanumericCharacters);
+        // Mono's GeneratePassword, unlike .NET's, may make one that request validation refuses when it is typed in.
+        string password;
+        do
+            password = Membership.GeneratePassword(Math.Max(MinRequiredPasswordLength, 8), MinRequiredNonAlphanumericCharacters);
+        while (password.IndexOfAny(new[] { '<', '&' }) >= 0);
         string salt = NewSalt();
         SqlHelper.ExecuteNonQuery("UPDATE LEGOWEB_USERS SET PASSWORD = @p1, PASSWORD_SALT = @p2, PASSWORD_ANSWER = @p3, LAST_PASSWORD_CHANGED_DATE = @p4 WHERE USER_ID = @p0",
             row["USER_ID"], Hash(salt, password), salt,
