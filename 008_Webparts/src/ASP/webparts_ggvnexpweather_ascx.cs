@@ -283,7 +283,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl3;
             // The image is floated left outside the panel, so a partial refresh of the panel does
             // not redraw it.
-            @__ctrl3 = new System.Web.UI.LiteralControl("\n\n                                <img alt=\"\" src=\"http://vnexpress.net/Images/search.gif\" style=\"float:left\"/>\r\n\r\n                                ");
+            @__ctrl3 = new System.Web.UI.LiteralControl("\n\n                                <img alt=\"\" src=\"images/search.gif\" style=\"float:left\"/>\r\n\r\n                                ");
             @__parser.AddParsedSubObject(@__ctrl3);
             System.Web.UI.UpdatePanel @__ctrl4;
             @__ctrl4 = this.__BuildControlUpdatePanel1();
