@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
-using System.IO;
-using System.Reflection;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Xunit;
 
 namespace LegoWeb.Tests
@@ -103,30 +99,18 @@ namespace LegoWeb.Tests
             Assert.DoesNotContain(parameter, browser.Html);
         }
 
-        // The pages that read the value (the public master page, VerifyNewUser) are not built yet: the value is read
-        // here from the assembly, on the host's database.
+        // The public master page's footer shows ORGANIZATION_FAX as COMMON_PARAMETER_VALUE gives it: the value of the
+        // language chosen.
         [Fact]
         public void ValueIsTheOneOfTheLanguageChosen()
         {
             Browser browser = new Browser(_host);
             browser.SignIn();
-            string parameter = AddParameter(browser, "Giá trị", "Value");
-            Environment.SetEnvironmentVariable("LEGOWEB_DB", Path.Combine(Path.GetDirectoryName(_host.RunDirectory), "legoweb.db"));
-            MethodInfo value = Assembly.LoadFrom(Path.Combine(Host.Root, "LegoWebAdmin", "bin", "LegoWeb.dll"))
-                .GetType("LegoWebSite.Buslgic.CommonParameters").GetMethod("COMMON_PARAMETER_VALUE");
-            CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
-            try
-            {
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo("vi-VN");
-                Assert.Equal("Giá trị", value.Invoke(null, new object[] { parameter }));
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
-                Assert.Equal("Value", value.Invoke(null, new object[] { parameter }));
-                Assert.Equal("", value.Invoke(null, new object[] { "NO_SUCH_PARAMETER" }));
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentUICulture = culture;
-            }
+            browser.Get("/LegoWebAdmin/CommonParameterAddUpdate.aspx?parameter_name=ORGANIZATION_FAX");
+            browser.PostBack(new Dictionary<string, string> { { browser.Name("txtCommonParameterViValue"), "Số fax" },
+                { browser.Name("txtCommonParameterEnValue"), "Fax number" } }, browser.Name("linkSaveButton"));
+            Assert.Contains("/Fax:Số fax", browser.Get("/LegoWebSite/SendRequest.aspx?locale=vi-VN"));
+            Assert.Contains("/Fax:Fax number", browser.Get("/LegoWebSite/SendRequest.aspx?locale=en-US"));
         }
     }
 }
