@@ -5,7 +5,7 @@ function BrowseServer()
 {
     var fileUrl = "";
     var finder = new CKFinder();
-    finder.BasePath = '/ckfinder/';
+    finder.BasePath = 'AdminTools/ckfinder/';
     finder.SelectFunction = SetFileField;
     finder.Popup();    
 }

@@ -33,6 +33,14 @@ namespace LegoWeb.Tests
             return Send(new HttpRequestMessage(HttpMethod.Post, Absolute(path)) { Content = new FormUrlEncodedContent(fields) });
         }
 
+        // Posts one file as a file input's form does (multipart/form-data).
+        public string PostFile(string path, string field, string fileName, byte[] content)
+        {
+            MultipartFormDataContent form = new MultipartFormDataContent();
+            form.Add(new ByteArrayContent(content), "\"" + field + "\"", "\"" + fileName + "\"");
+            return Send(new HttpRequestMessage(HttpMethod.Post, Absolute(path)) { Content = form });
+        }
+
         // Posts the current page's form back: its fields, changed by "values"; a link button by its control name
         // in __EVENTTARGET, or a submit button by name.
         public string PostBack(IDictionary<string, string> values = null, string eventTarget = "", string button = null)

@@ -262,7 +262,7 @@ namespace ASP {
         }
         
         private void @__Render__control1(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
-            @__w.Write("\r\n<script type=\"text/javascript\">\r\n\r\nfunction BrowseServer()\r\n{\r\n    var fileUrl = \"\";\r\n    var finder = new CKFinder();\r\n    finder.BasePath = '/ckfinder/';\r\n    finder.SelectFunction = SetFileField;\r\n    finder.Popup();    \r\n}\r\n\r\nfunction SetFileField(value)\r\n{\r\n    var fileUrl = value;\r\n    document.getElementById('");
+            @__w.Write("\r\n<script type=\"text/javascript\">\r\n\r\nfunction BrowseServer()\r\n{\r\n    var fileUrl = \"\";\r\n    var finder = new CKFinder();\r\n    finder.BasePath = 'AdminTools/ckfinder/';\r\n    finder.SelectFunction = SetFileField;\r\n    finder.Popup();    \r\n}\r\n\r\nfunction SetFileField(value)\r\n{\r\n    var fileUrl = value;\r\n    document.getElementById('");
             @__w.Write(ImageMenuImageUrl.ClientID);
             @__w.Write("').src = fileUrl;\r\n    document.getElementById('");
             @__w.Write(HiddenMenuImageUrl.ClientID);

@@ -1,7 +1,7 @@
 /*
  * The menu item editor page's view (~/MenuAddUpdate.aspx; its markup is not in the first commit, so it is plain):
- * the disabled menu bar, Save and Cancel, the heading, the form and the choice to come back to an empty form after
- * saving.
+ * the file browser's script (the image's Browse), the disabled menu bar, Save and Cancel, the heading, the form and
+ * the choice to come back to an empty form after saving.
  */
 namespace ASP {
     using System;
@@ -18,6 +18,12 @@ namespace ASP {
             if ((global::ASP.menuaddupdate_aspx.__initialized == false)) {
                 global::ASP.menuaddupdate_aspx.__initialized = true;
             }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlContent1(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<script type=\"text/javascript\" src=\"AdminTools/ckfinder/ckfinder.js\"></script>\r\n"));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -131,6 +137,7 @@ namespace ASP {
             @__ctrl.Title = "Menu item";
             @__ctrl.Theme = "legoweb";
             this.InitializeCulture();
+            this.AddContentTemplate("head", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControlContent1)));
             this.AddContentTemplate("ContentPlaceHolder1", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControlContent2)));
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
