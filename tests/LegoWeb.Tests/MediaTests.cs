@@ -30,6 +30,22 @@ namespace LegoWeb.Tests
             return new Uri(new Uri(page), path).AbsoluteUri;
         }
 
+        [Fact]
+        public void MediaManagerListsUploadsAndDeletesFiles()
+        {
+            Browser browser = SignedIn();
+            string name = "pic" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".gif";
+            browser.Get("/LegoWebAdmin/MediaManager.aspx");
+            string frame = Resolve(browser.Url, Regex.Match(browser.Html, "<iframe src=\"([^\"]*)\"").Groups[1].Value);
+            Assert.DoesNotContain(name, browser.Get(frame));
+
+            browser.PostFile(frame, "upload", name, Encoding.ASCII.GetBytes("GIF89a"));
+            Assert.Contains(">" + name + "</a>", browser.Get(frame));
+
+            browser.Post(frame, new Dictionary<string, string> { { "delete", name } });
+            Assert.DoesNotContain(name, browser.Get(frame));
+        }
+
         // Browse: the page loads the browser's script; Popup opens <BasePath>ckfinder.html in picking mode, where a
         // file's Select hands its URL (which the public site reaches too) to the page's SetFileField.
         [Fact]

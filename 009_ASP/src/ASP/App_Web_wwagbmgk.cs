@@ -10,7 +10,6 @@ namespace ASP {
     using System.Web.SessionState;
     using System.Web.Compilation;
     using System.Web.Configuration;
-    using System.Web.HtmlControls;
     using System.Web.UI;
     using System.Web.UI.WebControls;
     using System.Web.UI.HtmlControls;
@@ -47,7 +46,7 @@ namespace ASP {
         [DebuggerNonUserCode()]
         private void __BuildControlContent1(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(this.CreateResourceBasedLiteralControl(7811, 256, true)));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(7811, 256, true));
         }
         
         [DebuggerNonUserCode()]
