@@ -393,6 +393,24 @@ namespace Resources {
             }
         }
 
+        public static string ErrorMessage_UserConditions {
+            get {
+                return ResourceManager.GetString("ErrorMessage_UserConditions", resourceCulture);
+            }
+        }
+
+        public static string ErrorMessages_ReplaceIdea {
+            get {
+                return ResourceManager.GetString("ErrorMessages_ReplaceIdea", resourceCulture);
+            }
+        }
+
+        public static string Exists_Text {
+            get {
+                return ResourceManager.GetString("Exists.Text", resourceCulture);
+            }
+        }
+
         public static string Exports_Text {
             get {
                 return ResourceManager.GetString("Exports.Text", resourceCulture);
@@ -534,6 +552,30 @@ namespace Resources {
         public static string ImportTypes_Text {
             get {
                 return ResourceManager.GetString("ImportTypes.Text", resourceCulture);
+            }
+        }
+
+        public static string Info_NoItemsToImport_Text {
+            get {
+                return ResourceManager.GetString("Info_NoItemsToImport.Text", resourceCulture);
+            }
+        }
+
+        public static string InfoMessage_IdeaTranslateSelect {
+            get {
+                return ResourceManager.GetString("InfoMessage_IdeaTranslateSelect", resourceCulture);
+            }
+        }
+
+        public static string InsertOnly_Text {
+            get {
+                return ResourceManager.GetString("InsertOnly.Text", resourceCulture);
+            }
+        }
+
+        public static string InsertOrReplace_Text {
+            get {
+                return ResourceManager.GetString("InsertOrReplace.Text", resourceCulture);
             }
         }
 
@@ -1290,6 +1332,12 @@ namespace Resources {
         public static string WarningExistAlias_Text {
             get {
                 return ResourceManager.GetString("WarningExistAlias.Text", resourceCulture);
+            }
+        }
+
+        public static string WarningMessage_ProblemsInsertingIdeasLocal {
+            get {
+                return ResourceManager.GetString("WarningMessage_ProblemsInsertingIdeasLocal", resourceCulture);
             }
         }
 

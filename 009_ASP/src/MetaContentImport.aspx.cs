@@ -86,7 +86,7 @@ public partial class MetaContentImport : Page
         if (wizard.ActiveStepIndex != 0)
             wizard.ActiveStepIndex = 0;
         else  
-            Response.Redirect("metacontent.aspx");
+            Response.Redirect("MetaContentManager.aspx");
     }
     #endregion
 
@@ -94,14 +94,14 @@ public partial class MetaContentImport : Page
 
     public bool ValidateXML()
     {
-        return ContentProvider.Instance.ValidateXMLMetadataFile(textAnalysisPath.Text, ConfigurationManager.AppSettings["MetadataSchema"]);
+        return ContentProvider.Instance.ValidateXMLMetadataFile(TextImportPath.Text, ConfigurationManager.AppSettings["MetadataSchema"]);
     }
     public bool IsAnyRecordSelected()
     {
         var is_item_selected = false;
         foreach (RepeaterItem item in metaContentRepeater.Items)
         {
-            HiddenField hdd_id = (HiddenField)item.FindControl("hiddenID");
+            HiddenField hdd_id = (HiddenField)item.FindControl("recordIDHiddenField");
             CheckBox checkbox = (CheckBox)item.FindControl("CheckBox");
             if (checkbox.Checked == false)
             {
@@ -154,15 +154,15 @@ public partial class MetaContentImport : Page
                 }
                 else
                 {
+                    metaContentRepeater.Visible = true;
+                    metaContentRepeater.DataSource = records;
+                    metaContentRepeater.DataBind();
                     divDefaultCategory.Visible = false;
                     if (intActiveUserType == LegoConstants.USER_TYPE_MASTER)
                     {
                         divDefaultCategory.Visible = true;
                         FillSections();
                     }
-                    metaContentRepeater.Visible = true;
-                    metaContentRepeater.DataSource = records;
-                    metaContentRepeater.DataBind();
                     wizard.ActiveStepIndex = 2;
                 }
             }
@@ -191,6 +191,13 @@ public partial class MetaContentImport : Page
         var user_security = new UserSecurity(Application, Session, Request);
         var userdata = user_security.GetUserOnlineData();
         return userdata != null ? userdata.User_Id : "";
+    }
+
+    private bool GetUserConditions(string user_id, out int user_type, out int domain_id)
+    {
+        user_type = Roles.IsUserInRole(user_id, "ADMINISTRATORS") ? LegoConstants.USER_TYPE_MASTER : 0;
+        domain_id = Convert.ToInt32(Session["DefaultDom"]);
+        return user_id != "";
     }
 
     private void FillSections()
@@ -297,7 +304,7 @@ public partial class MetaContentImport : Page
             HiddenField dataXmlHiddenField = item.FindControl("dataXmlHiddenField") as HiddenField;
             var ActionLabel = item.FindControl("resultLabel") as Label;
             var resultImage = item.FindControl("resultImage") as HtmlImage;
-            if (resultImage == null)
+            if (resultImage == null || recordIDHiddenField.Value == "")
             {
                 no_saved -= 1;
                 continue;
@@ -378,7 +385,7 @@ public partial class MetaContentImport : Page
             HiddenField dataXmlHiddenField = item.FindControl("dataXmlHiddenField") as HiddenField;
             var ActionLabel = item.FindControl("resultLabel") as Label;
             var resultImage = item.FindControl("resultImage") as HtmlImage;
-            if (resultImage == null)
+            if (resultImage == null || recordIDHiddenField.Value == "")
             {
                 no_saved -= 1;
                 continue;

@@ -34,13 +34,13 @@ public partial class MetaContentExport : System.Web.UI.Page
         dropCategories.Items.Insert(0, new ListItem("summary default", "-1"));
 
         dropCategories.Items[dropCategories.Items.Count - 1].Attributes.Add("style", "background:#FE57A1;color:#FFFFFF;");
-        dropCategories.Items[dropCategories.Items.Count - 1].Attributes.Add("style", "-moz-border-radius-topright:8px;border-radius:8px;");
+        dropCategories.Items[dropCategories.Items.Count - 1].Attributes["style"] += "-moz-border-radius-topright:8px;border-radius:8px;";
 
         System.Data.DataTable dt = mc.LoadMetaContent_Type(2);
         dropCategories.Items.Insert(1, new ListItem(dt.Rows[0]["CATEGORY_VI_TITLE"].ToString(), dt.Rows[0]["META_CATEGORY_ID"].ToString()));
 
         dropCategories.Items[1].Attributes.Add("style", "background:#FE57A1;color:#FFFFFF;");
-        dropCategories.Items[1].Attributes.Add("style", "-moz-border-radius-topright:8px;border-radius:8px;");
+        dropCategories.Items[1].Attributes["style"] += "-moz-border-radius-topright:8px;border-radius:8px;";
 
         dropCategories.Items.Remove(dropCategories.Items.FindByValue(category_id.ToString()));
 
@@ -89,7 +89,7 @@ public partial class MetaContentExport : System.Web.UI.Page
     {
         XmlTextWriter w = new XmlTextWriter(Server.MapPath("") + @"/exportData.xml", System.Text.Encoding.Unicode);
         w.WriteStartDocument(true);
-        w.WriteRaw("<data>");
+        w.WriteStartElement("data");
         foreach (RepeaterItem rp in metaContentRepeater.Items)
         {
             CheckBox chk = (CheckBox)rp.FindControl("chkChoice");
@@ -105,7 +105,7 @@ public partial class MetaContentExport : System.Web.UI.Page
 
             }
         }
-        w.WriteRaw("</data>");
+        w.WriteEndElement();
         w.WriteEndDocument();
         w.Flush();
         w.Close();
@@ -118,4 +118,8 @@ public partial class MetaContentExport : System.Web.UI.Page
         Response.End();
     }
 
+    protected void linkCancelButton_Click(object sender, EventArgs e)
+    {
+        Response.Redirect("MetaContentManager.aspx");
+    }
 }

@@ -3,7 +3,7 @@ using System.Web.UI.WebControls;
 
 public partial class MetaContentExport
 {
-    protected global::UserControls_AdminMenuBarActive AdminMenuBarActive1;
+    protected global::ASP.usercontrols_adminmenubaractive_ascx AdminMenuBarActive1;
 
     protected LinkButton linkExportButton;
 

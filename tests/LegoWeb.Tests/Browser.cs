@@ -76,7 +76,7 @@ namespace LegoWeb.Tests
         public Dictionary<string, string> Fields()
         {
             Dictionary<string, string> fields = new Dictionary<string, string>();
-            foreach (Match input in Regex.Matches(Html, "<input[^>]*>"))
+            foreach (Match input in Regex.Matches(Html, "<input(?:[^>\"]|\"[^\"]*\")*>"))
             {
                 string tag = input.Value;
                 string name = Attribute(tag, "name"), type = (Attribute(tag, "type") ?? "text").ToLowerInvariant();

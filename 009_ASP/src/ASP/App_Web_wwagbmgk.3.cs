@@ -3,7 +3,6 @@ namespace __ASP  {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.Instrumentation;
     using System.Web.Profile;
     using System.Web.Routing;
     using System.Web.Security;
