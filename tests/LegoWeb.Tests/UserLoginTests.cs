@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -76,12 +75,16 @@ namespace LegoWeb.Tests
             }).ToArray();
         }
 
-        // The log has no page: it is counted through the assembly, on the host's database.
+        // The log has no page: it is counted in the host's database.
         private long Logged()
         {
-            Environment.SetEnvironmentVariable("LEGOWEB_DB", Path.Combine(Path.GetDirectoryName(_host.RunDirectory), "legoweb.db"));
-            return (long)Assembly.LoadFrom(Path.Combine(Host.Root, "LegoWebAdmin", "bin", "LegoWeb.dll")).GetType("LegoWebDAL.SqlHelper")
-                .GetMethod("ExecuteScalar").Invoke(null, new object[] { "SELECT COUNT(*) FROM LEGOWEB_USER_LOGS WHERE ACTION = 'Login thành công'", new object[0] });
+            using (Mono.Data.Sqlite.SqliteConnection connection = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(Path.GetDirectoryName(_host.RunDirectory), "legoweb.db")))
+            {
+                connection.Open();
+                Mono.Data.Sqlite.SqliteCommand command = connection.CreateCommand();
+                command.CommandText = "SELECT COUNT(*) FROM LEGOWEB_USER_LOGS WHERE ACTION = 'Login thành công'";
+                return (long)command.ExecuteScalar();
+            }
         }
 
         [Fact]
