@@ -93,10 +93,6 @@ public partial class SollenorUserControls_CommonParameterManager : System.Web.UI
     // The names of the checked rows, kept in each row's hidden text box.
     private List<string> SelectedNames()
     {
-        List<string> names = new List<string>();
-        foreach (RepeaterItem item in commonparameterManagerRepeater.Items)
-            if (((CheckBox)item.FindControl("chkSelect")).Checked)
-                names.Add(((TextBox)item.FindControl("txtCommonParameterName")).Text);
-        return names;
+        return ControlBase.CheckedKeys(commonparameterManagerRepeater, "txtCommonParameterName");
     }
 }

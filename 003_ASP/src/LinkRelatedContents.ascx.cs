@@ -72,11 +72,7 @@ public class SollenorUserControls_LinkRelatedContents : System.Web.UI.UserContro
     {
         get
         {
-            List<int> ids = new List<int>();
-            foreach (RepeaterItem rptItem in metaContentManagerRepeater.Items)
-                if (((CheckBox)rptItem.FindControl("chkSelect")).Checked)
-                    ids.Add(int.Parse(((TextBox)rptItem.FindControl("txtMetaContentId")).Text));
-            return ids;
+            return ControlBase.CheckedKeys(metaContentManagerRepeater, "txtMetaContentId").ConvertAll(int.Parse);
         }
     }
 

@@ -91,11 +91,7 @@ public partial class SollenorUserControls_MetaContentManager : ControlBaseSollen
     {
         get
         {
-            System.Collections.Generic.List<int> ids = new System.Collections.Generic.List<int>();
-            foreach (RepeaterItem rptItem in metaContentManagerRepeater.Items)
-                if (((CheckBox)rptItem.FindControl("chkSelect")).Checked)
-                    ids.Add(int.Parse(((TextBox)rptItem.FindControl("txtMetaContentId")).Text));
-            return ids;
+            return ControlBase.CheckedKeys(metaContentManagerRepeater, "txtMetaContentId").ConvertAll(int.Parse);
         }
     }
 

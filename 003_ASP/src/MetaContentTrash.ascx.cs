@@ -36,10 +36,7 @@ public class SollenorUserControls_MetaContentTrash : ControlBase
 
     private void ForSelected(Action<int> action)
     {
-        List<int> ids = new List<int>();
-        foreach (RepeaterItem rptItem in metaContentTrashRepeater.Items)
-            if (((CheckBox)rptItem.FindControl("chkSelect")).Checked)
-                ids.Add(int.Parse(((TextBox)rptItem.FindControl("txtMetaContentId")).Text));
+        List<int> ids = ControlBase.CheckedKeys(metaContentTrashRepeater, "txtMetaContentId").ConvertAll(int.Parse);
         if (ids.Count == 0)
             Errors.Add(Resources.strings.PleaseChooseRecord_Message);
         foreach (int metaContentId in ids)

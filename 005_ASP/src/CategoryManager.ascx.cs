@@ -379,11 +379,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
 
     private System.Collections.Generic.List<string> SelectedCategories()
     {
-        System.Collections.Generic.List<string> selected = new System.Collections.Generic.List<string>();
-        foreach (RepeaterItem rptItem in categoryManagerRepeater.Items)
-            if (((CheckBox)rptItem.FindControl("chkSelect")).Checked)
-                selected.Add(((TextBox)rptItem.FindControl("txtCategoryId")).Text);
-        return selected;
+        return ControlBase.CheckedKeys(categoryManagerRepeater, "txtCategoryId");
     }
 
     private void SetCheckbox()

@@ -47,11 +47,7 @@ public partial class SollenorUserControls_MenuManager : System.Web.UI.UserContro
     {
         get
         {
-            List<int> ids = new List<int>();
-            foreach (RepeaterItem rptItem in menuManagerRepeater.Items)
-                if (((CheckBox)rptItem.FindControl("chkSelect")).Checked)
-                    ids.Add(int.Parse(((TextBox)rptItem.FindControl("txtMenuId")).Text));
-            return ids;
+            return ControlBase.CheckedKeys(menuManagerRepeater, "txtMenuId").ConvertAll(int.Parse);
         }
     }
 

@@ -28,11 +28,7 @@ public partial class Administrator_UserControls_MenuTypeManager : System.Web.UI.
     {
         get
         {
-            List<int> ids = new List<int>();
-            foreach (RepeaterItem rptItem in menuTypeManagerRepeater.Items)
-                if (((CheckBox)rptItem.FindControl("chkSelect")).Checked)
-                    ids.Add(int.Parse(((TextBox)rptItem.FindControl("txtMenuTypeId")).Text));
-            return ids;
+            return ControlBase.CheckedKeys(menuTypeManagerRepeater, "txtMenuTypeId").ConvertAll(int.Parse);
         }
     }
 

@@ -37,11 +37,7 @@ public partial class SollenorUserControls_SectionManager : ControlBaseSollenor
 
     private List<string> SelectedSections()
     {
-        List<string> selected = new List<string>();
-        foreach (RepeaterItem item in sectionManagerRepeater.Items)
-            if (((CheckBox)item.FindControl("chkSelect")).Checked)
-                selected.Add(((TextBox)item.FindControl("txtSectionId")).Text);
-        return selected;
+        return ControlBase.CheckedKeys(sectionManagerRepeater, "txtSectionId");
     }
 
     private void LoadSections()
