@@ -1,7 +1,8 @@
 /*
- * What the category list keeps in its view state between postbacks: the page shown (from 1), the page size and the
- * number of pages.
+ * What a back-office list (categories, menu items, contents) keeps in its view state between postbacks: the page shown
+ * (from 1), the page size and the number of pages.
  */
+using System;
 using System.Web.UI;
 
 public class CategoryManagerData
@@ -35,5 +36,12 @@ public class CategoryManagerData
     {
         get { return (int)(_state["PageCount"] ?? 1); }
         set { _state["PageCount"] = value; }
+    }
+
+    // The number of pages for "count" rows; the page shown stays within them (the last one when there are fewer now).
+    public void SetRecordCount(int count)
+    {
+        PageCount = Math.Max(1, (count + RecordsPerPage - 1) / RecordsPerPage);
+        PageNumber = Math.Min(Math.Max(1, PageNumber), PageCount);
     }
 }

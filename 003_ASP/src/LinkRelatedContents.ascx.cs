@@ -48,9 +48,7 @@ public class SollenorUserControls_LinkRelatedContents : System.Web.UI.UserContro
     private void LoadContents()
     {
         int categoryId = dropCategories.SelectedValue == "" ? 0 : int.Parse(dropCategories.SelectedValue);
-        int count = _articles.CountArticles(categoryId);
-        _metaContentManagerData.PageCount = Math.Max(1, (count + _metaContentManagerData.RecordsPerPage - 1) / _metaContentManagerData.RecordsPerPage);
-        _metaContentManagerData.PageNumber = Math.Min(Math.Max(1, _metaContentManagerData.PageNumber), _metaContentManagerData.PageCount);
+        _metaContentManagerData.SetRecordCount(_articles.CountArticles(categoryId));
         metaContentManagerRepeater.DataSource = _articles.GetArticles(categoryId, _metaContentManagerData.PageNumber, _metaContentManagerData.RecordsPerPage);
         metaContentManagerRepeater.DataBind();
         Control footer = metaContentManagerRepeater.Controls[metaContentManagerRepeater.Controls.Count - 1];

@@ -76,9 +76,7 @@ public partial class SollenorUserControls_MetaContentManager : ControlBaseSollen
     // Shows the page asked for (the last one when there are fewer now) of the category's contents.
     private void LoadMetaContentManager()
     {
-        int count = _articles.CountArticles(CategoryId);
-        _metaContentManagerData.PageCount = Math.Max(1, (count + _metaContentManagerData.RecordsPerPage - 1) / _metaContentManagerData.RecordsPerPage);
-        _metaContentManagerData.PageNumber = Math.Min(Math.Max(1, _metaContentManagerData.PageNumber), _metaContentManagerData.PageCount);
+        _metaContentManagerData.SetRecordCount(_articles.CountArticles(CategoryId));
         metaContentManagerRepeater.DataSource = _articles.GetArticles(CategoryId, _metaContentManagerData.PageNumber, _metaContentManagerData.RecordsPerPage);
         metaContentManagerRepeater.DataBind();
         System.Data.DataRow category = _categories.GetCategory(CategoryId);

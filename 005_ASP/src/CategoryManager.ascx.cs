@@ -390,9 +390,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
     // Shows the page asked for (the last one when there are fewer now) of the section's categories.
     private void LoadCategoryManager()
     {
-        int count = categoryManagerGA.CountCategories(SectionId);
-        _categoryManagerData.PageCount = Math.Max(1, (count + _categoryManagerData.RecordsPerPage - 1) / _categoryManagerData.RecordsPerPage);
-        _categoryManagerData.PageNumber = Math.Min(Math.Max(1, _categoryManagerData.PageNumber), _categoryManagerData.PageCount);
+        _categoryManagerData.SetRecordCount(categoryManagerGA.CountCategories(SectionId));
         categoryManagerRepeater.DataSource = categoryManagerGA.GetCategories(SectionId, _categoryManagerData.PageNumber, _categoryManagerData.RecordsPerPage);
         categoryManagerRepeater.DataBind();
         foreach (RepeaterItem rptItem in categoryManagerRepeater.Items)

@@ -10,35 +10,33 @@ using MarcXmlParserEx;
 
 public partial class SollenorUserControls_MenuManager : System.Web.UI.UserControl
 {
-    // Where the list stands, kept in the control's view state.
-    [Serializable]
-    protected class MenuManagerData
-    {
-        public int MenuTypeId;
-        public int PageNumber = 1;
-        public int RecordsPerPage = 10;
-        public int PageCount = 1;
-    }
-
     protected global::System.Web.UI.WebControls.Repeater menuManagerRepeater;
 
-    protected MenuManagerData _menuManagerData = new MenuManagerData();
+    // Where the list stands, kept in the control's view state.
+    protected CategoryManagerData _menuManagerData
+    {
+        get { return new CategoryManagerData(ViewState); }
+    }
+
+    private int MenuTypeId
+    {
+        get { return (int)(ViewState["MenuTypeId"] ?? 0); }
+        set { ViewState["MenuTypeId"] = value; }
+    }
 
     private readonly Menus _menus = new Menus();
 
     public void LoadMenus(int menuTypeId)
     {
-        _menuManagerData.MenuTypeId = menuTypeId;
+        MenuTypeId = menuTypeId;
         LoadMenuManager();
     }
 
     // Binds the current page of the type's items, or the last page when fewer items are left.
     private void LoadMenuManager()
     {
-        int count = _menus.CountMenus(_menuManagerData.MenuTypeId);
-        _menuManagerData.PageCount = Math.Max(1, (count + _menuManagerData.RecordsPerPage - 1) / _menuManagerData.RecordsPerPage);
-        _menuManagerData.PageNumber = Math.Max(1, Math.Min(_menuManagerData.PageNumber, _menuManagerData.PageCount));
-        menuManagerRepeater.DataSource = _menus.GetMenuPage(_menuManagerData.MenuTypeId, _menuManagerData.PageNumber, _menuManagerData.RecordsPerPage);
+        _menuManagerData.SetRecordCount(_menus.CountMenus(MenuTypeId));
+        menuManagerRepeater.DataSource = _menus.GetMenuPage(MenuTypeId, _menuManagerData.PageNumber, _menuManagerData.RecordsPerPage);
         menuManagerRepeater.DataBind();
     }
 
@@ -122,17 +120,5 @@ public partial class SollenorUserControls_MenuManager : System.Web.UI.UserContro
 
     protected void menuManagerItemDataBound(object sender, RepeaterItemEventArgs e)
     {
-    }
-
-    protected override void LoadViewState(object savedState)
-    {
-        base.LoadViewState(savedState);
-        _menuManagerData = (MenuManagerData)ViewState["MenuManagerData"];
-    }
-
-    protected override object SaveViewState()
-    {
-        ViewState["MenuManagerData"] = _menuManagerData;
-        return base.SaveViewState();
     }
 }
