@@ -38,4 +38,12 @@ public static class CultureUtility
         {
         }
     }
+
+    // Shows the current page again in another language.
+    public static void Redirect(string locale)
+    {
+        UrlQuery u = new UrlQuery(HttpContext.Current.Request.Url.AbsoluteUri);
+        u.Set(LocaleKey, locale);
+        HttpContext.Current.Response.Redirect(u.AbsoluteUri);
+    }
 }

@@ -15,15 +15,11 @@ public partial class SollenorUserControls_AdminMenuBarDeactive : System.Web.UI.U
 
     protected void en_Click(object sender, EventArgs e)
     {
-        UrlQuery u = new UrlQuery(Request.Url.AbsoluteUri);
-        u.Set("locale", "en-US");
-        Response.Redirect(u.AbsoluteUri);
+        CultureUtility.Redirect("en-US");
     }
 
     protected void vi_Click(object sender, EventArgs e)
     {
-        UrlQuery u = new UrlQuery(Request.Url.AbsoluteUri);
-        u.Set("locale", "vi-VN");
-        Response.Redirect(u.AbsoluteUri);
+        CultureUtility.Redirect("vi-VN");
     }
 }

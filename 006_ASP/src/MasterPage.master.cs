@@ -70,8 +70,6 @@ public partial class MasterPage : System.Web.UI.MasterPage
 
     protected void changeLanguage_link_Click(object sender, EventArgs e)
     {
-        UrlQuery u = new UrlQuery(Request.Url.AbsoluteUri);
-        u.Set("locale", IsVietnamese ? "en-US" : "vi-VN");
-        Response.Redirect(u.AbsoluteUri);
+        CultureUtility.Redirect(IsVietnamese ? "en-US" : "vi-VN");
     }
 }
