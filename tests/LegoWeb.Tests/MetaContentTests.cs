@@ -105,6 +105,7 @@ namespace LegoWeb.Tests
 
             Click(browser, "linkEditButton", id);
             Assert.EndsWith("/MetaContentEditor.aspx?meta_content_id=" + id, browser.Url);
+            Assert.Matches("var locale = '[a-z]+';\\s*</script>", browser.Html);
             Assert.Contains("&lt;p&gt;Body &lt;b&gt;" + section + "&lt;/b&gt;&lt;/p&gt;</textarea>", browser.Html);
             Assert.Contains("<option selected=\"selected\" value=\"" + (section * 100 + 2) + "\">", browser.Html);
             Assert.Contains("checked=\"checked\" value=\"ADMINISTRATORS\"", browser.Html);

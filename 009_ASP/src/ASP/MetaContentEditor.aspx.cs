@@ -86,8 +86,8 @@ namespace ASP {
             // Writes the two-letter ISO language of the thread culture in lower case. For example,
             // a culture of en-US writes "en", which is written without encoding.
             __w.Write(global::System.Threading.Thread.CurrentThread.CurrentCulture.TwoLetterISOLanguageName.ToLower());
-            // The resource block that follows must close the string and the script that the first
-            // write opened.
+            // Closes the string and the script that the first write opened.
+            __w.Write("';\r\n        </script>");
             this.WriteUTF8ResourceString(__w, 10076, 693, true);
         }
         
