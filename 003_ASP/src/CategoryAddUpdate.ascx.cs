@@ -147,9 +147,10 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
             }
             
             //xoa thong tin trong file xml trước
-            XmlNode nodeDel = xdocNews.SelectSingleNode("/categories/" + txtCategoryID.Text);
+            XmlNode nodeDel = xdocNews.SelectSingleNode("/categories")?[txtCategoryID.Text];
             if (nodeDel != null && nodeDel.ParentNode != null)
                 nodeDel.ParentNode.RemoveChild(nodeDel);
+            xdocNews.Save(Server.MapPath(fileXml));
 
             string fileXmlSecLink = "";
             if (strParentCategoryID == "0" || dropParentCategories.SelectedValue == "root")
@@ -211,7 +212,7 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
         XmlDocument doc = Util.LoadAccordingLang(Server.MapPath("~/Xml/Category.xml.config"));
 
         //Them thong tin vao file Category.xml.config
-        XmlNode SectionNode = doc.SelectSingleNode("/categories").SelectSingleNode("/sections/section[@guid='" + dropSections.SelectedValue + "']");
+        XmlNode SectionNode = doc.SelectSingleNode("/categories").SelectSingleNode("sections/section[@guid='" + dropSections.SelectedValue + "']");
         XmlElement child1 = doc.CreateElement("category");
         child1.SetAttribute("guid", strGuid);
         child1.SetAttribute("parentid", strParentCategoryID);//ParentID hiện chỉ nhận parentid giá trị id
@@ -308,19 +309,19 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
         rootNode.SetAttribute("viTitle", txtCategoryViTitle.Text);
         rootNode.SetAttribute("enDescription", "");
         rootNode.SetAttribute("viDescription", "");
-        rootNode.SetAttribute("rolesID", hdRoleGuids.Value);
         rootNode.SetAttribute("isPublic", radioIsPublic.Checked.ToString());   
         rootNode.SetAttribute("enabled", bEnable.ToString());         
         if (radioIsPublic.Checked == false)
         {
             string strOutXml = CategoryController.GetCategoryTreeXmlOfAdmin(Server.MapPath("~/Xml/Categories.xml.config"));
             string xmldoc = @"<nodes>" + strOutXml + @"</nodes>";
-            string xPath = @"/nodes/node/" + strOutXml;
+            string xPath = @"/nodes/category[@newsid='" + Util.CIntDef(strParentCategoryID, 0) + "']";
             List<String> roles = Util.GetUserRoles(xmldoc, xPath);
 
             hdRoleGuids.Value = GrantSpecialPermessionAccess(roles);
 
         }
+        rootNode.SetAttribute("rolesID", hdRoleGuids.Value);
         rootNode.SetAttribute("menuid", dropLinkMenus.SelectedValue);
         rootNode.SetAttribute("menutype", dropMenuTypes.SelectedItem.Value);
         rootNode.SetAttribute("linktomenu", (dropMenuTypes.SelectedItem.Value == "none") ? "False" : "True");
@@ -350,7 +351,7 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
         {
             string strOutXml = CategoryController.GetCategoryTreeXmlOfAdmin(Server.MapPath("~/Xml/Categories.xml.config"));
             string xmldoc = @"<nodes>" + strOutXml + @"</nodes>";
-            string xPath = @"/nodes/node/" + strOutXml;
+            string xPath = @"/nodes/category[@newsid='" + Util.CIntDef(strParentCategoryID, 0) + "']";
             List<String> roles = Util.GetUserRoles(xmldoc, xPath);
             hdRoleGuids.Value = GrantSpecialPermessionAccess(roles);
         }

@@ -109,10 +109,16 @@ namespace LegoWeb.Tests
         }
 
         [Fact]
-        public void NewUserFormRefusesAMismatchAnEmptyNameAndADuplicate()
+        public void NewUserFormRefusesAMismatchAnEmptyNameADuplicateAndAShortPassword()
         {
             Browser browser = Admin(_host);
             string name = Unique("dup");
+            Func<string, string> withPassword = password => browser.PostBack(new Dictionary<string, string> { { browser.Name("txtUserName"), name + "pw" },
+                { browser.Name("txtEMAIL"), name + "@mail.test" }, { browser.Name("txtPassword"), password }, { browser.Name("txtConfirmPassword"), password } }, browser.Name("linkSaveButton"));
+            browser.Get("/LegoWebAdmin/UserAddNew.aspx");
+            Assert.Matches("<span id=\"[^\"]*RegularExpressionPassword\" style=\"color:Red;\">\\*</span>", withPassword("abc12"));
+            withPassword("ab-cd-ef-gh");
+            Assert.EndsWith("/UserManager.aspx", browser.Url);
             AddUser(browser, name, "other1");
             Assert.EndsWith("/UserAddNew.aspx", browser.Url);
             Assert.Matches("<span id=\"[^\"]*PasswordCompare\" style=\"color:Red;\">\\*</span>", browser.Html);

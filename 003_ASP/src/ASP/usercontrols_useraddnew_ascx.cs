@@ -279,9 +279,8 @@ namespace ASP {
         
         /// <summary>
         /// Pattern check for txtPassword, with Static display so its marker's space is always
-        /// reserved. The pattern demands a run of at least six consecutive letters, digits or
-        /// underscores somewhere in the value. abc123 and abcdefgh! both pass, but ab-cd-ef-gh
-        /// fails even though it has eleven characters, because its longest run is two.
+        /// reserved. The pattern demands at least six characters of any kind, as its message says:
+        /// abc123, abcdefgh! and ab-cd-ef-gh pass, abc12 fails.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.RegularExpressionValidator __BuildControlRegularExpressionPassword() {
@@ -292,7 +291,7 @@ namespace ASP {
             __ctrl.ControlToValidate = "txtPassword";
             __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.Static;
             __ctrl.ErrorMessage = "Password must has at least 6 characters";
-            __ctrl.ValidationExpression = "^.*\\w{6,}.*$";
+            __ctrl.ValidationExpression = "^.{6,}$";
             __ctrl.SetFocusOnError = true;
             __ctrl.ValidationGroup = "UserInfo";
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
