@@ -34,6 +34,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
         var checkbox = new CheckBox();
         checkbox = (CheckBox)sender;
         int checkboxNum = 0;
+        int enabledNum = 0;
         foreach (RepeaterItem rptItem in categoryManagerRepeater.Items)
         {
             if ((rptItem.ItemType == ListItemType.Item) || (rptItem.ItemType == ListItemType.AlternatingItem))
@@ -44,6 +45,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
                 {
                     continue;
                 }
+                enabledNum += 1;
                 if (tempCheckbox.Checked == false)
                 {
                     var tempCheckboxAll = default(CheckBox);
@@ -56,7 +58,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
                 }
             }
         }
-        if (checkboxNum == categoryManagerRepeater.Items.Count)
+        if (checkboxNum == enabledNum)
         {
             var checkboxAll = default(CheckBox);
             checkboxAll = (CheckBox)categoryManagerRepeater.Controls[0].FindControl("chkSelectAll");

@@ -75,10 +75,13 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
             _DataSet.Tables.Add(dt);
         }
 
+        int newMenuId;
+        if (!Int32.TryParse(txtMenuID.Text, out newMenuId))
+            return false;
         foreach (DataRow menuRow in _DataSet.Tables[0].Rows)
         {
             int menuId = menuRow["MenuId"] != DBNull.Value ? (int)menuRow["MenuId"] : 0;
-            if (menuRow["MenuId"] != null && menuId == int.Parse(txtMenuID.Text) && _IsAdd)
+            if (menuRow["MenuId"] != null && menuId == newMenuId && _IsAdd)
             {
                 return false;
             }
@@ -309,6 +312,7 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
         {
             System.Drawing.Image imgNews = System.Drawing.Image.FromFile(Server.MapPath(fileSourceUrl));
             menuImage.Text = "<center>" + strings.ThumbImage_Text + "<br /><img src=\"" + System.Web.HttpUtility.HtmlAttributeEncode(fileSourceUrl) + "\" style = 'width: " + imgNews.Width + ";' />" + "</center>" + "<br /><Center>" + strings.ZoomImage_Text + "</Center>";
+            imgNews.Dispose();
             menuImage.NavigateUrl = fileSourceUrl;
             return true;
         }

@@ -164,6 +164,8 @@ namespace LegoWeb.Tests
                 { browser.Name("chkRedirectAfterSave"), null } }, browser.Name("linkSaveButton"));
             Assert.EndsWith("/MenuAddUpdate.aspx", browser.Url);
             Assert.Contains("alert(\"Not add menu\")", browser.Html);
+            browser.PostBack(new Dictionary<string, string> { { browser.Name("txtMenuID"), "9999999999" } }, browser.Name("linkSaveButton"));
+            Assert.Contains("alert(\"Not add menu\")", browser.Html);
 
             browser.PostBack(eventTarget: browser.Name("linkCancelButton"));
             Assert.EndsWith("/MenuManager.aspx", browser.Url);

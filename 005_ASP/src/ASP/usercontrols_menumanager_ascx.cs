@@ -87,7 +87,7 @@ namespace ASP {
             @__w.Write(Resources.strings.EnglishTitle_Text);
             @__w.Write("</th>\r\n\t\t\t\t\t\t\t<th class=\"title\">");
             @__w.Write(Resources.strings.Link_Text);
-            @__w.Write("</th>\r\n\t\t\t\t\t\t\t<th class \"title\">");
+            @__w.Write("</th>\r\n\t\t\t\t\t\t\t<th class=\"title\">");
             @__w.Write(Resources.strings.IsPublic_Text);
             @__w.Write("</th>\r\n\t\t\t\t\t\t\t<th class=\"title\">\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t");
             parameterContainer.Controls[1].RenderControl(@__w);
