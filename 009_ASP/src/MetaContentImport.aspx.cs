@@ -67,13 +67,13 @@ public partial class MetaContentImport : Page
                         }
                     }
 
+                    litErrorSpaceHolder.Text = String.Empty;
                     if (radioImportTypes.SelectedValue == "1" && LocalCount > 0)
                     {
                         ReplaceContent(dataset_redundancy);
                     }
                     else
                         InsertRecords(dataset_redundancy);
-                    litErrorSpaceHolder.Text = String.Empty;
 
                     foreach (object item in information_msg)
                         Response.Write(item);
@@ -359,6 +359,11 @@ public partial class MetaContentImport : Page
                         {
                             information_msg.Add(resultmesg);
                             ActionLabel.Text = "Inserted";
+                        }
+                        else
+                        {
+                            ActionLabel.Text = resultmesg;
+                            no_saved -= 1;
                         }
                     }
                 }

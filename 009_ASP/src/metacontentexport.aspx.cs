@@ -61,7 +61,7 @@ public partial class MetaContentExport : System.Web.UI.Page
             metaContentRepeater.DataSource = mc.ExportRecord(Convert.ToInt32(dropSections.SelectedValue), Convert.ToInt32(dropCategories.SelectedValue));
             metaContentRepeater.DataBind();
         }
-        else if (radioFilterType.SelectedIndex == 1)
+        else if (radioFilterType.SelectedIndex == 1 && Page.IsValid && txtFromId.Text != "" && txtToId.Text != "")
         {
             metaContentRepeater.DataSource = mc.ExportRecordById(Convert.ToInt32(txtFromId.Text), Convert.ToInt32(txtToId.Text));
             metaContentRepeater.DataBind();
@@ -88,27 +88,33 @@ public partial class MetaContentExport : System.Web.UI.Page
     protected void linkExportButton_Click(object sender, EventArgs e)
     {
         XmlTextWriter w = new XmlTextWriter(Server.MapPath("") + @"/exportData.xml", System.Text.Encoding.Unicode);
-        w.WriteStartDocument(true);
-        w.WriteStartElement("data");
-        foreach (RepeaterItem rp in metaContentRepeater.Items)
+        try
         {
-            CheckBox chk = (CheckBox)rp.FindControl("chkChoice");
-            if (chk.Checked)
+            w.WriteStartDocument(true);
+            w.WriteStartElement("data");
+            foreach (RepeaterItem rp in metaContentRepeater.Items)
             {
-                Literal litID = (Literal)rp.FindControl("litId");
-                RadioButtonList rdo = (RadioButtonList)rp.FindControl("radioFilterType");
-                int rdoValue = Convert.ToInt32(rdo.SelectedValue);
+                CheckBox chk = (CheckBox)rp.FindControl("chkChoice");
+                if (chk.Checked)
+                {
+                    Literal litID = (Literal)rp.FindControl("litId");
+                    RadioButtonList rdo = (RadioButtonList)rp.FindControl("radioFilterType");
+                    int rdoValue = Convert.ToInt32(rdo.SelectedValue);
 
-                string strId = litID.Text.ToString();
-                string genMetaServerTaskResult = mc.GenMetaServerTaskResult(Convert.ToInt32(strId), rdoValue);
-                w.WriteRaw(genMetaServerTaskResult);
+                    string strId = litID.Text.ToString();
+                    string genMetaServerTaskResult = mc.GenMetaServerTaskResult(Convert.ToInt32(strId), rdoValue);
+                    w.WriteRaw(genMetaServerTaskResult);
 
+                }
             }
+            w.WriteEndElement();
+            w.WriteEndDocument();
+            w.Flush();
         }
-        w.WriteEndElement();
-        w.WriteEndDocument();
-        w.Flush();
-        w.Close();
+        finally
+        {
+            w.Close();
+        }
         var file = new System.IO.FileInfo(Server.MapPath("") + @"/exportData.xml");
         Response.Clear();
         Response.AddHeader("Content-Disposition", "attachment; filename=" + file.Name);

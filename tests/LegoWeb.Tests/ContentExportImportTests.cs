@@ -107,6 +107,10 @@ namespace LegoWeb.Tests
             Assert.Equal(new[] { a, b }, Listed(browser));
             Assert.Contains(">C-" + section + "<", browser.PostBack(new Dictionary<string, string> { { browser.Name("dropCategories"), "-1" } }, button: browser.Name("btnShowResults")));
 
+            ShowById(browser, a, "");
+            Assert.Equal(System.Net.HttpStatusCode.OK, browser.Status);
+            ShowById(browser, "x", c);
+            Assert.Equal(System.Net.HttpStatusCode.OK, browser.Status);
             ShowById(browser, a, c);
             Assert.Equal(new[] { a, b, c }, Listed(browser));
             string row = ExportRow(browser, b);
@@ -162,6 +166,25 @@ namespace LegoWeb.Tests
             browser.Get("/LegoWebAdmin/MetaContentEditor.aspx?meta_content_id=" + a);
             Assert.Equal("R-" + section, browser.Fields()[browser.Name("txtMetaContentTitle")]);
             Assert.Equal((section * 100 + 2).ToString(), browser.Fields()[browser.Name("dropCategories")]);
+        }
+
+        [Fact]
+        public void AnInsertOrAReplaceThatFailsIsReported()
+        {
+            Browser browser = new Browser(_host);
+            int section = NewSection(browser), empty = CategoriesTests.OpenNewSection(browser);
+            string a = AddContent(browser, section * 100 + 1, "A-" + section), newId = (int.Parse(a) + 2000000).ToString();
+            string file = Export(browser, a), renumbered = NewFile();
+            File.WriteAllText(renumbered, File.ReadAllText(file).Replace("<META_CONTENT_ID>" + a + "<", "<META_CONTENT_ID>" + newId + "<"), Encoding.Unicode);
+            Func<string, string> intoEmptySection = id => browser.PostBack(new Dictionary<string, string> { { NameIn(Row(browser, id), "CheckBox"), "on" },
+                { NameIn(Row(browser, id), "dropSections"), empty.ToString() } }, eventTarget: browser.Name("linkImportContentButton"));
+
+            Analyse(browser, renumbered, new Dictionary<string, string> { { "radioImportTypes", "0" }, { "radioForceToDefaultCategory", "1" } });
+            Assert.Contains("Problems inserting ideas local", intoEmptySection(newId));
+            Assert.Contains(">No category<", Row(browser, newId));
+
+            Analyse(browser, file, new Dictionary<string, string> { { "radioForceToDefaultCategory", "1" } });
+            Assert.Contains("Replace idea", intoEmptySection(a));
         }
 
         [Fact]
