@@ -1,0 +1,273 @@
+namespace ASP {
+    
+    
+    /// <summary>
+    /// websearch_aspx 
+    /// </summary>
+    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+    public class websearch_aspx : global::WebSearch, global::System.Web.IHttpHandler {
+        
+        private static bool @__initialized;
+        
+        private static object @__stringResource;
+        
+        private static object @__fileDependencies;
+        
+        /// <summary>
+        /// websearch_aspx 构造函数。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public websearch_aspx() {
+            string[] dependencies;
+            this.AppRelativeVirtualPath = "~/WebSearch.aspx";
+            if ((global::ASP.websearch_aspx.@__initialized == false)) {
+                global::ASP.websearch_aspx.@__stringResource = this.ReadStringResource();
+                dependencies = new string[48];
+                dependencies[0] = "~/Webparts/PHOTOSLIDER.ascx";
+                dependencies[1] = "~/Webparts/IFRAMEBOX.ascx";
+                dependencies[2] = "~/Webparts/IFRAMEBOX.ascx.cs";
+                dependencies[3] = "~/Webparts/CONTENTTAB02STYLES.ascx";
+                dependencies[4] = "~/Webparts/CONTENTLISTTOPHIT.ascx.cs";
+                dependencies[5] = "~/Webparts/CONTENTBROWSER.ascx";
+                dependencies[6] = "~/Webparts/WEBSEARCHRESULT.ascx.cs";
+                dependencies[7] = "~/WebSearch.aspx";
+                dependencies[8] = "~/WebSearch.aspx.cs";
+                dependencies[9] = "~/Webparts/CONTENTNAVIGATORFLOAT.ascx";
+                dependencies[10] = "~/Webparts/MENUFLYOUT.ascx";
+                dependencies[11] = "~/Webparts/WEBSEARCHBOX.ascx";
+                dependencies[12] = "~/MasterPage.master.cs";
+                dependencies[13] = "~/Webparts/MENUBARDROPDOWN.ascx.cs";
+                dependencies[14] = "~/Webparts/GGVNEXPSECURITIES.ascx";
+                dependencies[15] = "~/WebPartManagerPanel.ascx.cs";
+                dependencies[16] = "~/Webparts/CONTENTLIST01STYLE.ascx.cs";
+                dependencies[17] = "~/Webparts/CONTENTLIST02STYLES.ascx.cs";
+                dependencies[18] = "~/Webparts/CONTENTLISTTOPHIT.ascx";
+                dependencies[19] = "~/Webparts/CONTENTLIST01STYLE.ascx";
+                dependencies[20] = "~/Webparts/CONTENTNAVIGATOR2COLUMNS.ascx";
+                dependencies[21] = "~/Webparts/WEBSEARCHBOX.ascx.cs";
+                dependencies[22] = "~/Webparts/POLL.ascx";
+                dependencies[23] = "~/Webparts/USERLOGIN.ascx.cs";
+                dependencies[24] = "~/Webparts/PHOTOSLIDER.ascx.cs";
+                dependencies[25] = "~/Webparts/GGWEBSITEINFO.ascx.cs";
+                dependencies[26] = "~/Webparts/CONTENTLISTTOPNEWS.ascx.cs";
+                dependencies[27] = "~/Webparts/GGVNEXPWEATHER.ascx.cs";
+                dependencies[28] = "~/Webparts/USERLOGIN.ascx";
+                dependencies[29] = "~/Webparts/WEBSEARCHRESULT.ascx";
+                dependencies[30] = "~/Webparts/CONTENTVIEWER.ascx.cs";
+                dependencies[31] = "~/Webparts/CONTENTVIEWER.ascx";
+                dependencies[32] = "~/Webparts/CONTENTLIST02STYLES.ascx";
+                dependencies[33] = "~/Webparts/GGWEBSITEINFO.ascx";
+                dependencies[34] = "~/Webparts/GGVNEXPWEATHER.ascx";
+                dependencies[35] = "~/Webparts/CONTENTBROWSER.ascx.cs";
+                dependencies[36] = "~/Webparts/CONTENTNAVIGATORFLOAT.ascx.cs";
+                dependencies[37] = "~/Webparts/CONTENTTAB02STYLES.ascx.cs";
+                dependencies[38] = "~/Webparts/MENUBARDROPDOWN.ascx";
+                dependencies[39] = "~/MasterPage.master";
+                dependencies[40] = "~/WebPartManagerPanel.ascx";
+                dependencies[41] = "~/Webparts/GGVNEXPSECURITIES.ascx.cs";
+                dependencies[42] = "~/Webparts/MENUFLYOUT.ascx.cs";
+                dependencies[43] = "~/Webparts/CONTENTHORIZONTALCROLLER.ascx.cs";
+                dependencies[44] = "~/Webparts/CONTENTHORIZONTALCROLLER.ascx";
+                dependencies[45] = "~/Webparts/POLL.ascx.cs";
+                dependencies[46] = "~/Webparts/CONTENTLISTTOPNEWS.ascx";
+                dependencies[47] = "~/Webparts/CONTENTNAVIGATOR2COLUMNS.ascx.cs";
+                global::ASP.websearch_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.websearch_aspx.@__initialized = true;
+            }
+			this.Server.ScriptTimeout = 30000000;
+        }
+        
+        /// <summary>
+        /// __BuildControlContent1 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlContent1(global::System.Web.UI.Control __ctrl) {
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n"));
+        }
+        
+        /// <summary>
+        /// __BuildControl__control2 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control2(global::System.Web.UI.Control __ctrl) {
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n                    \r\n                "));
+        }
+        
+        /// <summary>
+        /// __BuildControl__control3 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control3(global::System.Web.UI.WebControls.TableStyle __ctrl) {
+            __ctrl.BackColor = global::System.Drawing.Color.Transparent;
+            __ctrl.CssClass = "PaddingAndTransparent";
+        }
+        
+        /// <summary>
+        /// __BuildControl__control4 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control4(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
+            __ctrl.Visible = false;
+        }
+        
+        /// <summary>
+        /// __BuildControl__control5 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control5(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
+            __ctrl.Visible = false;
+        }
+        
+        /// <summary>
+        /// __BuildControlWebPartZone1 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.WebParts.WebPartZone @__BuildControlWebPartZone1() {
+            global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.WebParts.WebPartZone();
+            this.WebPartZone1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ZoneTemplate = new global::System.Web.UI.CompiledTemplateBuilder(this.@__BuildControl__control2);
+            @__ctrl.ID = "WebPartZone1";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Percentage);
+            @__ctrl.PartChromeType = global::System.Web.UI.WebControls.WebParts.PartChromeType.None;
+            @__ctrl.Padding = 2;
+            @__ctrl.PartStyle.CssClass = "PaddingAndTransparent";
+            @__ctrl.PartStyle.BackColor = global::System.Drawing.Color.Transparent;
+            @__ctrl.BackColor = global::System.Drawing.Color.Transparent;
+            @__ctrl.PartChromeStyle.BackColor = global::System.Drawing.Color.Transparent;
+            this.@__BuildControl__control3(@__ctrl.PartStyle);
+            this.@__BuildControl__control4(@__ctrl.CloseVerb);
+            this.@__BuildControl__control5(@__ctrl.MinimizeVerb);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// __BuildControl__control6 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control6(global::System.Web.UI.Control __ctrl) {
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n                    \r\n                "));
+        }
+        
+        /// <summary>
+        /// __BuildControl__control7 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control7(global::System.Web.UI.WebControls.TableStyle __ctrl) {
+            __ctrl.BackColor = global::System.Drawing.Color.Transparent;
+            __ctrl.CssClass = "PaddingAndTransparent";
+        }
+        
+        /// <summary>
+        /// __BuildControl__control8 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control8(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
+            __ctrl.Visible = false;
+        }
+        
+        /// <summary>
+        /// __BuildControl__control9 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control9(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
+            __ctrl.Visible = false;
+        }
+        
+        /// <summary>
+        /// __BuildControlWebPartZone2 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.WebParts.WebPartZone @__BuildControlWebPartZone2() {
+            global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.WebParts.WebPartZone();
+            this.WebPartZone2 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ZoneTemplate = new global::System.Web.UI.CompiledTemplateBuilder(this.@__BuildControl__control6);
+            @__ctrl.ID = "WebPartZone2";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Percentage);
+            @__ctrl.PartChromeType = global::System.Web.UI.WebControls.WebParts.PartChromeType.None;
+            @__ctrl.Padding = 2;
+            @__ctrl.PartStyle.CssClass = "PaddingAndTransparent";
+            @__ctrl.PartStyle.BackColor = global::System.Drawing.Color.Transparent;
+            @__ctrl.BackColor = global::System.Drawing.Color.Transparent;
+            @__ctrl.PartChromeStyle.BackColor = global::System.Drawing.Color.Transparent;
+            this.@__BuildControl__control7(@__ctrl.PartStyle);
+            this.@__BuildControl__control8(@__ctrl.CloseVerb);
+            this.@__BuildControl__control9(@__ctrl.MinimizeVerb);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// __BuildControlContent2 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlContent2(global::System.Web.UI.Control __ctrl) {
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n<div id =\"sollenor-content\">\r\n        <div class=\"main-left-container\">\r\n\t       "));
+            global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl1;
+            @__ctrl1 = this.@__BuildControlWebPartZone1();
+            __parser.AddParsedSubObject(@__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n       </div>\r\n        <div class=\"right-container\">\r\n\t       "));
+            global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl2;
+            @__ctrl2 = this.@__BuildControlWebPartZone2();
+            __parser.AddParsedSubObject(@__ctrl2);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        </div>\r\n    </div>\r\n"));
+        }
+        
+        /// <summary>
+        /// __BuildControlTree 构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(websearch_aspx @__ctrl) {
+            @__ctrl.Title = "";
+            @__ctrl.MasterPageFile = "~/MasterPage.master";
+            @__ctrl.Theme = "lgwsilverblue_demo";
+            this.InitializeCulture();
+            this.AddContentTemplate("head", new global::System.Web.UI.CompiledTemplateBuilder(this.@__BuildControlContent1));
+            this.AddContentTemplate("BodyPlaceHolder", new global::System.Web.UI.CompiledTemplateBuilder(this.@__BuildControlContent2));
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n"));
+        }
+        
+        /// <summary>
+        /// FrameworkInitialize 方法。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.websearch_aspx.@__stringResource, 0);
+            this.@__BuildControlTree(this);
+            this.AddWrappedFileDependencies(global::ASP.websearch_aspx.@__fileDependencies);
+            this.Request.ValidateInput();
+        }
+        
+        /// <summary>
+        /// GetTypeHashCode 方法。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            return 779502877;
+        }
+        
+        /// <summary>
+        /// ProcessRequest 方法。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override void ProcessRequest(global::System.Web.HttpContext context) {
+            base.ProcessRequest(context);
+        }
+    }
+}
