@@ -1,5 +1,5 @@
 /*
- * The menu item editor's view, made from 005_ASP/src/MenuAddUpdate.ascx in the first commit's generated style: the
+ * The menu item editor's view, made from MenuAddUpdate.ascx in the first commit's generated style: the
  * thumbnail picker's script and the form (ID, type, parent, titles, link, thumbnail, public, "open in").
  */
 namespace ASP {
