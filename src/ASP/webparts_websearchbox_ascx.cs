@@ -1,5 +1,5 @@
 /*
- * The search box part (Web_Site3/Webparts/WEBSEARCHBOX.ascx): the words box and the search button between the box
+ * The search box part (WEBSEARCHBOX.ascx): the words box and the search button between the box
  * literals.
  */
 namespace ASP {
