@@ -184,9 +184,8 @@ namespace ASP {
             // Without AutoPostBack a new choice would only reach the server with some other
             // postback and SelectedIndexChanged would not fire at once.
             @__ctrl.AutoPostBack = true;
-            string[] fontName = new string[1];
-            fontName[0] = ((string)("Tahoma"));
-            @__ctrl.Font.Names = fontName;
+            @__ctrl.Font.Names = new string[] {
+                    "Tahoma"};
             // Font size is a fixed 11 pixels, wrapped in a FontUnit built from a pixel Unit.
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(11, System.Web.UI.WebControls.UnitType.Pixel));
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(112, System.Web.UI.WebControls.UnitType.Pixel);
@@ -248,11 +247,9 @@ namespace ASP {
             this.UpdatePanel1 = @__ctrl;
             // The template builder delegate is wrapped in a CompiledTemplateBuilder so the panel
             // can call it when it creates its content container.
-            System.Web.UI.BuildTemplateMethod __ctrl1 = new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control2);
-            System.Web.UI.ITemplate __ctrl2 = new System.Web.UI.CompiledTemplateBuilder(__ctrl1);
             // Only the template is assigned here; no child controls exist yet when this method
             // returns.
-            @__ctrl.ContentTemplate = __ctrl2;
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control2));
             @__ctrl.ID = "UpdatePanel1";
             return @__ctrl;
         }
