@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 
 public partial class Webparts_USERLOGIN : System.Web.UI.UserControl
 {
-	string ID;
+	string userName;
 	protected void Page_Load(object sender, EventArgs e)
 	{
 		// The form that a link below loaded stays for the post-backs that follow.
@@ -22,7 +22,7 @@ public partial class Webparts_USERLOGIN : System.Web.UI.UserControl
 		if (IsPostBack) return;
 		if (Request.IsAuthenticated)
 		{
-			ID=Page.User.Identity.Name;
+			userName=Page.User.Identity.Name;
 			ShowUserInfo();
 		}
 		else HideUserInfo();
@@ -53,7 +53,7 @@ public partial class Webparts_USERLOGIN : System.Web.UI.UserControl
 	}
 	protected void OnLoggedIn(object sender, System.EventArgs e)
 	{
-		ID=Login1.UserName;
+		userName=Login1.UserName;
 		Fenvovia1.add_log("host","","","Login thành công","");
 		FormsAuthentication.RedirectFromLoginPage(Login1.UserName, Login1.RememberMeSet);
 	}
