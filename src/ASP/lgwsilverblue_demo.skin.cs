@@ -14,19 +14,10 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     
     
-    using System.Web;
-    using System.Web.UI;
-    using System.Collections;
     using System.Collections.Generic;
-    using System.Web.UI.WebControls;
-    using System.Web.UI.WebControls.WebParts;
     using System.Security;
     using System.Security.Permissions;
-    using System.Web.Profile;
-    using System.Web.Security;
     using System.Web.Configuration;
-	using System.Web.UI.HtmlControls;
-    using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.Adapters;
     
     
