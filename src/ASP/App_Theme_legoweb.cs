@@ -21,8 +21,7 @@ namespace My {
         internal static MyComputer Computer {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
-                MyComputer var = m_ComputerObjectProvider.GetInstance;
-                return var;
+                return m_ComputerObjectProvider.GetInstance;
             }
         }
 
@@ -32,8 +31,7 @@ namespace My {
         internal static Microsoft.VisualBasic.ApplicationServices.WebUser User {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
-                Microsoft.VisualBasic.ApplicationServices.WebUser var = m_UserObjectProvider.GetInstance;
-                return var;
+                return m_UserObjectProvider.GetInstance;
             }
         }
 
@@ -61,8 +59,7 @@ namespace My {
         internal static Microsoft.VisualBasic.Logging.AspLog Log {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
-                Microsoft.VisualBasic.Logging.AspLog var = m_LogObjectProvider.GetInstance;
-                return var;
+                return m_LogObjectProvider.GetInstance;
             }
         }
 
