@@ -41,8 +41,8 @@ namespace My {
         internal static System.Web.HttpRequest Request {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
-                var objectValue = System.Web.HttpContext.Current;
-                return objectValue != null ? objectValue.Request : null;
+                var currentContext = System.Web.HttpContext.Current;
+                return currentContext != null ? currentContext.Request : null;
             }
         }
 
@@ -50,8 +50,8 @@ namespace My {
         internal static System.Web.HttpResponse Response {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
-                var objectValue = System.Web.HttpContext.Current;
-                return objectValue != null ? objectValue.Response : null;
+                var currentContext = System.Web.HttpContext.Current;
+                return currentContext != null ? currentContext.Response : null;
             }
         }
 
@@ -74,12 +74,12 @@ namespace My {
             internal T GetInstance {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
                 get {
-                    T var = m_Context.Value;
-                    if (((object)(var)) == null) {
-                        var = new T();
-                        m_Context.Value = var;
+                    T value = m_Context.Value;
+                    if (((object)(value)) == null) {
+                        value = new T();
+                        m_Context.Value = value;
                     }
-                    return var;
+                    return value;
                 }
             }
 
