@@ -75,7 +75,7 @@ namespace My {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
                 get {
                     T value = m_Context.Value;
-                    if (((object)(value)) == null) {
+                    if (value == null) {
                         value = new T();
                         m_Context.Value = value;
                     }
