@@ -177,93 +177,93 @@ namespace ASP
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control2(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl2 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl2.ImageUrl = "~/App_Themes/legoweb/images/Prev.gif";
-            return ctrl2;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/Prev.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control3(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl3 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl3.ImageUrl = "~/App_Themes/legoweb/images/PrevOff.gif";
-            return ctrl3;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/PrevOff.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control4(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl4 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl4.ImageUrl = "~/App_Themes/legoweb/images/Next.gif";
-            return ctrl4;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/Next.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control5(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl5 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl5.ImageUrl = "~/App_Themes/legoweb/images/NextOff.gif";
-            return ctrl5;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/NextOff.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control6(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl6 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl6.ImageUrl = "~/App_Themes/legoweb/images/First.gif";
-            return ctrl6;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/First.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control7(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl7 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl7.ImageUrl = "~/App_Themes/legoweb/images/FirstOff.gif";
-            return ctrl7;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/FirstOff.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control8(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl8 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl8.ImageUrl = "~/App_Themes/legoweb/images/Last.gif";
-            return ctrl8;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/Last.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control9(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl9 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl9.ImageUrl = "~/App_Themes/legoweb/images/LastOff.gif";
-            return ctrl9;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/LastOff.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control10(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl10 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl10.ImageUrl = "~/App_Themes/legoweb/images/tick.png";
-            return ctrl10;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/tick.png";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control11(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl11 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl11.ImageUrl = "~/App_Themes/legoweb/images/icon-16-stop.png";
-            return ctrl11;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/icon-16-stop.png";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control12(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl12 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl12.ImageUrl = "~/App_Themes/legoweb/images/publish_x.png";
-            return ctrl12;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/publish_x.png";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control13(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl13 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl13.ImageUrl = "~/App_Themes/legoweb/images/menu/en.gif";
-            return ctrl13;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/menu/en.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control14(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl14 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl14.ImageUrl = "~/App_Themes/legoweb/images/menu/vi.gif";
-            return ctrl14;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/menu/vi.gif";
+            return __ctrl;
         }
     }
 }
