@@ -21,8 +21,7 @@ namespace My {
         internal static MyComputer Computer {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
-                MyComputer var = m_ComputerObjectProvider.GetInstance;
-                return var;
+                return m_ComputerObjectProvider.GetInstance;
             }
         }
 
@@ -32,8 +31,7 @@ namespace My {
         internal static Microsoft.VisualBasic.ApplicationServices.WebUser User {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
-                Microsoft.VisualBasic.ApplicationServices.WebUser var = m_UserObjectProvider.GetInstance;
-                return var;
+                return m_UserObjectProvider.GetInstance;
             }
         }
 
@@ -43,8 +41,8 @@ namespace My {
         internal static System.Web.HttpRequest Request {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
-                var objectValue = System.Web.HttpContext.Current;
-                return objectValue != null ? objectValue.Request : null;
+                var currentContext = System.Web.HttpContext.Current;
+                return currentContext != null ? currentContext.Request : null;
             }
         }
 
@@ -52,8 +50,8 @@ namespace My {
         internal static System.Web.HttpResponse Response {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
-                var objectValue = System.Web.HttpContext.Current;
-                return objectValue != null ? objectValue.Response : null;
+                var currentContext = System.Web.HttpContext.Current;
+                return currentContext != null ? currentContext.Response : null;
             }
         }
 
@@ -61,8 +59,7 @@ namespace My {
         internal static Microsoft.VisualBasic.Logging.AspLog Log {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             get {
-                Microsoft.VisualBasic.Logging.AspLog var = m_LogObjectProvider.GetInstance;
-                return var;
+                return m_LogObjectProvider.GetInstance;
             }
         }
 
@@ -77,12 +74,12 @@ namespace My {
             internal T GetInstance {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
                 get {
-                    T var = m_Context.Value;
-                    if (((object)(var)) == null) {
-                        var = new T();
-                        m_Context.Value = var;
+                    T value = m_Context.Value;
+                    if (value == null) {
+                        value = new T();
+                        m_Context.Value = value;
                     }
-                    return var;
+                    return value;
                 }
             }
 
@@ -180,93 +177,93 @@ namespace ASP
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control2(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl2 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl2.ImageUrl = "~/App_Themes/legoweb/images/Prev.gif";
-            return ctrl2;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/Prev.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control3(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl3 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl3.ImageUrl = "~/App_Themes/legoweb/images/PrevOff.gif";
-            return ctrl3;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/PrevOff.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control4(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl4 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl4.ImageUrl = "~/App_Themes/legoweb/images/Next.gif";
-            return ctrl4;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/Next.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control5(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl5 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl5.ImageUrl = "~/App_Themes/legoweb/images/NextOff.gif";
-            return ctrl5;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/NextOff.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control6(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl6 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl6.ImageUrl = "~/App_Themes/legoweb/images/First.gif";
-            return ctrl6;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/First.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control7(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl7 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl7.ImageUrl = "~/App_Themes/legoweb/images/FirstOff.gif";
-            return ctrl7;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/FirstOff.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control8(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl8 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl8.ImageUrl = "~/App_Themes/legoweb/images/Last.gif";
-            return ctrl8;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/Last.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control9(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl9 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl9.ImageUrl = "~/App_Themes/legoweb/images/LastOff.gif";
-            return ctrl9;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/LastOff.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control10(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl10 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl10.ImageUrl = "~/App_Themes/legoweb/images/tick.png";
-            return ctrl10;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/tick.png";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control11(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl11 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl11.ImageUrl = "~/App_Themes/legoweb/images/icon-16-stop.png";
-            return ctrl11;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/icon-16-stop.png";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control12(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl12 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl12.ImageUrl = "~/App_Themes/legoweb/images/publish_x.png";
-            return ctrl12;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/publish_x.png";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control13(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl13 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl13.ImageUrl = "~/App_Themes/legoweb/images/menu/en.gif";
-            return ctrl13;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/menu/en.gif";
+            return __ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.Control __BuildControl__control14(global::System.Web.UI.Control ctrl) {
-            global::System.Web.UI.WebControls.Image ctrl14 = ((global::System.Web.UI.WebControls.Image)(ctrl));
-            ctrl14.ImageUrl = "~/App_Themes/legoweb/images/menu/vi.gif";
-            return ctrl14;
+            global::System.Web.UI.WebControls.Image __ctrl = ((global::System.Web.UI.WebControls.Image)(ctrl));
+            __ctrl.ImageUrl = "~/App_Themes/legoweb/images/menu/vi.gif";
+            return __ctrl;
         }
     }
 }
