@@ -215,16 +215,14 @@ public partial class MetaContentImport : Page
             {
                 if (sections.Tables.Count > 0)
                 {
-                    RepeaterItem item;
                     ArrayList list;
 
                     foreach (DataRow row in sections.Tables[0].Rows)
                     {
                         dropSections.Items.Add(new ListItem(row["DOMAIN_NAME"].ToString(), row["DOMAIN_ID"].ToString()));
                     }
-                    foreach (RepeaterItem i in metaContentRepeater.Items)
+                    foreach (RepeaterItem item in metaContentRepeater.Items)
                     {
-                        item = (RepeaterItem)i;
                         if (item.FindControl("dropSections") != null)
                         {
                             DropDownList dropSection = (DropDownList)item.FindControl("dropSections");
