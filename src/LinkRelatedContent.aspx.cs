@@ -25,12 +25,9 @@ public class LegoWebAdmin_LinkRelatedContent : System.Web.UI.Page
     {
         try
         {
-            // The as cast yields null if the control is not of that type, and the click then does
-            // nothing.
-            SollenorUserControls_LinkRelatedContents relatedContents = LinkRelatedContents1 as SollenorUserControls_LinkRelatedContents;
-            if ((relatedContents != null))
+            if (LinkRelatedContents1 != null)
             {
-                relatedContents.Take_LinkRelatedContents();
+                LinkRelatedContents1.Take_LinkRelatedContents();
             }
         }
         catch (Exception ex)
