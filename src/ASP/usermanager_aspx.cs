@@ -1,5 +1,5 @@
 /*
- * The user list page (UserManager.aspx), moved unchanged out of App_Web_wwagbmgk.cs.
+ * The user list page (UserManager.aspx).
  */
 namespace ASP {
     using System;
