@@ -18,8 +18,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
         {
             if ((rptItem.ItemType == ListItemType.Item) || (rptItem.ItemType == ListItemType.AlternatingItem))
             {
-                var tempCheckbox = default(CheckBox);
-                tempCheckbox = (CheckBox)rptItem.FindControl("chkSelect");
+                var tempCheckbox = (CheckBox)rptItem.FindControl("chkSelect");
                 if (tempCheckbox.Enabled == true)
                 {
                     tempCheckbox.Checked = ((CheckBox)sender).Checked;
@@ -31,16 +30,13 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
 
     protected void chkSelect_CheckedChanged(object sender, EventArgs e)
     {
-        var checkbox = new CheckBox();
-        checkbox = (CheckBox)sender;
         int checkboxNum = 0;
         int enabledNum = 0;
         foreach (RepeaterItem rptItem in categoryManagerRepeater.Items)
         {
             if ((rptItem.ItemType == ListItemType.Item) || (rptItem.ItemType == ListItemType.AlternatingItem))
             {
-                var tempCheckbox = default(CheckBox);
-                tempCheckbox = (CheckBox)rptItem.FindControl("chkSelect");
+                var tempCheckbox = (CheckBox)rptItem.FindControl("chkSelect");
                 if (tempCheckbox.Enabled == false)
                 {
                     continue;
@@ -48,8 +44,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
                 enabledNum += 1;
                 if (tempCheckbox.Checked == false)
                 {
-                    var tempCheckboxAll = default(CheckBox);
-                    tempCheckboxAll = (CheckBox)categoryManagerRepeater.Controls[0].FindControl("chkSelectAll");
+                    var tempCheckboxAll = (CheckBox)categoryManagerRepeater.Controls[0].FindControl("chkSelectAll");
                     tempCheckboxAll.Checked = false;
                 }
                 else
@@ -60,8 +55,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
         }
         if (checkboxNum == enabledNum)
         {
-            var checkboxAll = default(CheckBox);
-            checkboxAll = (CheckBox)categoryManagerRepeater.Controls[0].FindControl("chkSelectAll");
+            var checkboxAll = (CheckBox)categoryManagerRepeater.Controls[0].FindControl("chkSelectAll");
             checkboxAll.Checked = true;
         }
     }
@@ -76,10 +70,8 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
             {
                 if ((rptItem.ItemType == ListItemType.Item) || (rptItem.ItemType == ListItemType.AlternatingItem))
                 {
-                    var tempCheckbox = new CheckBox();
-                    var tempCategoryIdTextbox = new TextBox();
-                    tempCheckbox = (CheckBox)rptItem.FindControl("chkSelect");
-                    tempCategoryIdTextbox = (TextBox)rptItem.FindControl("txtCategoryId");
+                    var tempCheckbox = (CheckBox)rptItem.FindControl("chkSelect");
+                    var tempCategoryIdTextbox = (TextBox)rptItem.FindControl("txtCategoryId");
                     if (tempCheckbox.Checked == true)
                     {
                         categoryId = tempCategoryIdTextbox.Text;
@@ -112,10 +104,8 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
             {
                 if ((rptItem.ItemType == ListItemType.Item) || (rptItem.ItemType == ListItemType.AlternatingItem))
                 {
-                    var tempCheckbox = new CheckBox();
-                    var tempCategoryIdTextbox = new TextBox();
-                    tempCheckbox = (CheckBox)rptItem.FindControl("chkSelect");
-                    tempCategoryIdTextbox = (TextBox)rptItem.FindControl("txtCategoryId");
+                    var tempCheckbox = (CheckBox)rptItem.FindControl("chkSelect");
+                    var tempCategoryIdTextbox = (TextBox)rptItem.FindControl("txtCategoryId");
                     if (tempCheckbox.Checked == true)
                     {
                         categoryId = tempCategoryIdTextbox.Text;
@@ -157,10 +147,8 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
                 {
                     if ((rptItem.ItemType == ListItemType.Item) || (rptItem.ItemType == ListItemType.AlternatingItem))
                     {
-                        var tempCheckbox = new CheckBox();
-                        var tempCategoryIdTextbox = new TextBox();
-                        tempCheckbox = (CheckBox)rptItem.FindControl("chkSelect");
-                        tempCategoryIdTextbox = (TextBox)rptItem.FindControl("txtCategoryId");
+                        var tempCheckbox = (CheckBox)rptItem.FindControl("chkSelect");
+                        var tempCategoryIdTextbox = (TextBox)rptItem.FindControl("txtCategoryId");
                         if (tempCheckbox.Checked == true)
                         {
                             categoryDto = categoryManagerGA.CategoryDeleteCategoryByCategoryId(tempCategoryIdTextbox.Text, Convert.ToInt32(_categoryManagerData.UserId));
