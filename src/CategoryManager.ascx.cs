@@ -151,7 +151,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
                         var tempCategoryIdTextbox = (TextBox)rptItem.FindControl("txtCategoryId");
                         if (tempCheckbox.Checked == true)
                         {
-                            categoryDto = categoryManagerGA.CategoryDeleteCategoryByCategoryId(tempCategoryIdTextbox.Text, Convert.ToInt32(_categoryManagerData.UserId));
+                            categoryDto = categoryManagerGA.CategoryDeleteCategoryByCategoryId(tempCategoryIdTextbox.Text, _categoryManagerData.UserId);
                             if (!string.IsNullOrEmpty(categoryDto.VietnameseImage))
                             {
                                 if (System.IO.File.Exists(HttpContext.Current.Server.MapPath(@"\Upload\Images\CategoryImage" + categoryDto.VietnameseImage)))
@@ -275,7 +275,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
     {
         try
         {
-            _categoryManagerData.PageNumber = Convert.ToInt32(_categoryManagerData.PageCount);
+            _categoryManagerData.PageNumber = _categoryManagerData.PageCount;
             SetCheckbox();
             LoadCategoryManager();
         }
