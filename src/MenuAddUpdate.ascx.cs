@@ -33,7 +33,7 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
         DataSet dataSet = parentMenusAccessor.GetParentMenus(_DataSet, int.Parse(dropMenuTypes.SelectedValue));
         dropParentMenus.Items.Add(new ListItem(strings.Parent_Menu_Text, "0"));
         
-        DataTable dataTable = (DataTable)dataSet.Tables[0];
+        DataTable dataTable = dataSet.Tables[0];
         foreach (DataRow dr in dataTable.Rows)
         {
             string title = strings.Line_Parent_Text + dr["Title"].ToString();
@@ -51,7 +51,7 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
         }
         IBrowserNavigation browserNavigationAccessor = new BrowserNavigation();
         DataSet dataSet = browserNavigationAccessor.GetBrowserNavigation(_DataSet, menuType);
-        DataTable dataTable = (DataTable)dataSet.Tables[0];
+        DataTable dataTable = dataSet.Tables[0];
         foreach (DataRow dr in dataTable.Rows)
         {
             if (dr["BrowserNavigationId"] != null)
@@ -94,11 +94,11 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
     {
         IMenus menusAccessor = new Menus();
         _MenuCriterias = new MenuCriterias();
-        DataSet ds = ((Menus)menusAccessor).GetMenus(_MenuCriterias);
+        DataSet ds = menusAccessor.GetMenus(_MenuCriterias);
         DataRow menuRow = ds.Tables[0].NewRow();
 
         int menuId = 0;
-        bool numeric = Int32.TryParse(txtMenuID.Text, out menuId);
+        Int32.TryParse(txtMenuID.Text, out menuId);
         menuRow["MenuId"] = menuId;
         menuRow["MenuType"] = dropMenuTypes.SelectedValue;
         menuRow["ParentId"] = dropParentMenus.SelectedValue;
@@ -136,7 +136,7 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
         // Add menu row vào bảng
         ds.Tables[0].Rows.Add(menuRow);
 
-        ((Menus)menusAccessor).UpdateMenus(ds);
+        menusAccessor.UpdateMenus(ds);
 
         // Khởi tạo lại giá trị
         LoadControlConfiguration();
@@ -181,7 +181,7 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
         IMenus menusAccessor = new Menus();
         _MenuCriterias = new MenuCriterias();
         _MenuCriterias.MenuId = int.Parse(txtMenuID.Text);
-        DataSet ds = ((Menus)menusAccessor).GetMenus(_MenuCriterias);
+        DataSet ds = menusAccessor.GetMenus(_MenuCriterias);
         DataRow menuRow = ds.Tables[0].Rows[0];
         menuRow["MenuType"] = dropMenuTypes.SelectedValue;
         menuRow["ParentId"] = dropParentMenus.SelectedValue;
@@ -195,7 +195,7 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
         menuRow["LinkCategory"] = listBoxBrowserNavigation.SelectedValue;
 
 
-        ((Menus)menusAccessor).UpdateMenus(ds);
+        menusAccessor.UpdateMenus(ds);
         if (SaveAction != null) SaveAction(this, EventArgs.Empty);
     }
 
