@@ -65,8 +65,8 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
 
     private bool Validation()
     {
-        IMenus subMenusAccessor = new Menus();
-        _DataSet = subMenusAccessor.GetMenus(_MenuCriterias);
+        IMenus menusAccessor = new Menus();
+        _DataSet = menusAccessor.GetMenus(_MenuCriterias);
 
         if (_DataSet.Tables[0] == null)
         {
@@ -156,12 +156,12 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
     }
     
     #region Update Menu
-    public void LoadMenuIdForUpdate(string menuAccessor)
+    public void LoadMenuIdForUpdate(string menuId)
     {
-        txtMenuID.Text = menuAccessor;
+        txtMenuID.Text = menuId;
         IMenus menusReader = new Menus();
         _MenuCriterias = new MenuCriterias();
-        _MenuCriterias.MenuId = int.Parse(menuAccessor);
+        _MenuCriterias.MenuId = int.Parse(menuId);
         _DataSet = menusReader.GetMenus(_MenuCriterias);
         DataRow dr = _DataSet.Tables[0].Rows[0];
         txtMenuViTitle.Text = dr["ViTitle"].ToString();
