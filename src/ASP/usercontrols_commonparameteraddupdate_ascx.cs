@@ -42,8 +42,8 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.Dynamic;
             @__ctrl.SetFocusOnError = true;
             @__ctrl.ValidationGroup = "CommonParameterInfo";
-            System.Web.UI.IParserAccessor @__parserAccessor = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parserAccessor.AddParsedSubObject(new System.Web.UI.LiteralControl("*"));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("*"));
             return @__ctrl;
         }
         
@@ -92,19 +92,19 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(global::ASP.usercontrols_commonparameteraddupdate_ascx @__ctrl) {
-            System.Web.UI.IParserAccessor @__parser1 = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             global::System.Web.UI.WebControls.TextBox @__ctrl1 = this.@__BuildControltxtCommonParameterName();
-            @__parser1.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl1);
             global::System.Web.UI.WebControls.RequiredFieldValidator @__ctrl2 = this.@__BuildControlCommonParameterIDRequired();
-            @__parser1.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.WebControls.DropDownList @__ctrl3 = this.@__BuildControldropPraramType();
-            @__parser1.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(@__ctrl3);
             global::System.Web.UI.WebControls.TextBox @__ctrl4 = this.@__BuildControltxtCommonParameterViValue();
-            @__parser1.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(@__ctrl4);
             global::System.Web.UI.WebControls.TextBox @__ctrl5 = this.@__BuildControltxtCommonParameterEnValue();
-            @__parser1.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(@__ctrl5);
             global::System.Web.UI.WebControls.TextBox @__ctrl6 = this.@__BuildControltxtCommonParameterDescription();
-            @__parser1.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(@__ctrl6);
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
         }
         
