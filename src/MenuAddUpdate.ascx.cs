@@ -310,9 +310,9 @@ public partial class SollenorUserControls_MenuAddUpdate : System.Web.UI.UserCont
         ClearPicture(menuImage);
         if (fileSourceUrl.Trim().Length > 6)
         {
-            System.Drawing.Image imgNews = System.Drawing.Image.FromFile(Server.MapPath(fileSourceUrl));
-            menuImage.Text = "<center>" + strings.ThumbImage_Text + "<br /><img src=\"" + System.Web.HttpUtility.HtmlAttributeEncode(fileSourceUrl) + "\" style = 'width: " + imgNews.Width + ";' />" + "</center>" + "<br /><Center>" + strings.ZoomImage_Text + "</Center>";
-            imgNews.Dispose();
+            System.Drawing.Image imgMenu = System.Drawing.Image.FromFile(Server.MapPath(fileSourceUrl));
+            menuImage.Text = "<center>" + strings.ThumbImage_Text + "<br /><img src=\"" + System.Web.HttpUtility.HtmlAttributeEncode(fileSourceUrl) + "\" style = 'width: " + imgMenu.Width + ";' />" + "</center>" + "<br /><Center>" + strings.ZoomImage_Text + "</Center>";
+            imgMenu.Dispose();
             menuImage.NavigateUrl = fileSourceUrl;
             return true;
         }
