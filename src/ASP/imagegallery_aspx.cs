@@ -1,9 +1,6 @@
 namespace ASP {
     
     
-    /// <summary>
-    /// imagegallery_aspx 
-    /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class imagegallery_aspx : global::ImageGallery, global::System.Web.IHttpHandler {
         
@@ -13,9 +10,6 @@ namespace ASP {
         
         private static object @__fileDependencies;
         
-        /// <summary>
-        /// imagegallery_aspx 构造函数。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public imagegallery_aspx() {
             string[] dependencies;
@@ -77,9 +71,6 @@ namespace ASP {
 			this.Server.ScriptTimeout = 30000000;
         }
         
-        /// <summary>
-        /// __BuildControlContent1 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent1(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
@@ -87,9 +78,6 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n"));
         }
         
-        /// <summary>
-        /// __BuildControl__control2 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control2(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
@@ -97,33 +85,21 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n              \r\n            \r\n            "));
         }
         
-        /// <summary>
-        /// __BuildControl__control3 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control3(global::System.Web.UI.WebControls.TableStyle __ctrl) {
             __ctrl.CssClass = "PaddingAndTransparent";
         }
         
-        /// <summary>
-        /// __BuildControl__control4 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control4(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
             __ctrl.Visible = false;
         }
         
-        /// <summary>
-        /// __BuildControl__control5 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control5(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
             __ctrl.Visible = false;
         }
         
-        /// <summary>
-        /// __BuildControlWebPartZone1 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.WebParts.WebPartZone @__BuildControlWebPartZone1() {
             global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl;
@@ -143,9 +119,6 @@ namespace ASP {
             return @__ctrl;
         }
         
-        /// <summary>
-        /// __BuildControl__control6 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control6(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
@@ -153,33 +126,21 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n\r\n\r\n            "));
         }
         
-        /// <summary>
-        /// __BuildControl__control7 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control7(global::System.Web.UI.WebControls.TableStyle __ctrl) {
             __ctrl.CssClass = "PaddingAndTransparent";
         }
         
-        /// <summary>
-        /// __BuildControl__control8 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control8(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
             __ctrl.Visible = false;
         }
         
-        /// <summary>
-        /// __BuildControl__control9 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control9(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
             __ctrl.Visible = false;
         }
         
-        /// <summary>
-        /// __BuildControlWebPartZone2 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.WebParts.WebPartZone @__BuildControlWebPartZone2() {
             global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl;
@@ -199,9 +160,6 @@ namespace ASP {
             return @__ctrl;
         }
         
-        /// <summary>
-        /// __BuildControl__control10 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control10(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
@@ -209,33 +167,21 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n                    \r\n                "));
         }
         
-        /// <summary>
-        /// __BuildControl__control11 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control11(global::System.Web.UI.WebControls.TableStyle __ctrl) {
             __ctrl.CssClass = "PaddingAndTransparent";
         }
         
-        /// <summary>
-        /// __BuildControl__control12 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control12(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
             __ctrl.Visible = false;
         }
         
-        /// <summary>
-        /// __BuildControl__control13 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control13(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
             __ctrl.Visible = false;
         }
         
-        /// <summary>
-        /// __BuildControlWebPartZone3 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.WebParts.WebPartZone @__BuildControlWebPartZone3() {
             global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl;
@@ -255,9 +201,6 @@ namespace ASP {
             return @__ctrl;
         }
         
-        /// <summary>
-        /// __BuildControl__control14 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control14(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
@@ -265,33 +208,21 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n                    \r\n                "));
         }
         
-        /// <summary>
-        /// __BuildControl__control15 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control15(global::System.Web.UI.WebControls.TableStyle __ctrl) {
             __ctrl.CssClass = "PaddingAndTransparent";
         }
         
-        /// <summary>
-        /// __BuildControl__control16 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control16(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
             __ctrl.Visible = false;
         }
         
-        /// <summary>
-        /// __BuildControl__control17 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control17(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
             __ctrl.Visible = false;
         }
         
-        /// <summary>
-        /// __BuildControlWebPartZone4 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.WebParts.WebPartZone @__BuildControlWebPartZone4() {
             global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl;
@@ -311,9 +242,6 @@ namespace ASP {
             return @__ctrl;
         }
         
-        /// <summary>
-        /// __BuildControlContent2 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent2(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
@@ -337,9 +265,6 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\t\r\n    </div>\r\n"));
         }
         
-        /// <summary>
-        /// __BuildControlTree 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(imagegallery_aspx @__ctrl) {
             @__ctrl.Title = "";
@@ -354,9 +279,6 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n"));
         }
         
-        /// <summary>
-        /// FrameworkInitialize 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
@@ -366,17 +288,11 @@ namespace ASP {
             this.Request.ValidateInput();
         }
         
-        /// <summary>
-        /// GetTypeHashCode 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override int GetTypeHashCode() {
             return -931063870;
         }
         
-        /// <summary>
-        /// ProcessRequest 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override void ProcessRequest(global::System.Web.HttpContext context) {
             base.ProcessRequest(context);

@@ -1,9 +1,6 @@
 namespace ASP {
     
     
-    /// <summary>
-    /// websearch_aspx 
-    /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class websearch_aspx : global::WebSearch, global::System.Web.IHttpHandler {
         
@@ -13,9 +10,6 @@ namespace ASP {
         
         private static object @__fileDependencies;
         
-        /// <summary>
-        /// websearch_aspx 构造函数。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public websearch_aspx() {
             string[] dependencies;
@@ -77,9 +71,6 @@ namespace ASP {
 			this.Server.ScriptTimeout = 30000000;
         }
         
-        /// <summary>
-        /// __BuildControlContent1 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent1(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
@@ -87,9 +78,6 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n"));
         }
         
-        /// <summary>
-        /// __BuildControl__control2 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control2(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
@@ -97,34 +85,22 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n                    \r\n                "));
         }
         
-        /// <summary>
-        /// __BuildControl__control3 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control3(global::System.Web.UI.WebControls.TableStyle __ctrl) {
             __ctrl.BackColor = global::System.Drawing.Color.Transparent;
             __ctrl.CssClass = "PaddingAndTransparent";
         }
         
-        /// <summary>
-        /// __BuildControl__control4 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control4(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
             __ctrl.Visible = false;
         }
         
-        /// <summary>
-        /// __BuildControl__control5 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control5(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
             __ctrl.Visible = false;
         }
         
-        /// <summary>
-        /// __BuildControlWebPartZone1 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.WebParts.WebPartZone @__BuildControlWebPartZone1() {
             global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl;
@@ -147,9 +123,6 @@ namespace ASP {
             return @__ctrl;
         }
         
-        /// <summary>
-        /// __BuildControl__control6 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control6(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
@@ -157,34 +130,22 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n                    \r\n                "));
         }
         
-        /// <summary>
-        /// __BuildControl__control7 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control7(global::System.Web.UI.WebControls.TableStyle __ctrl) {
             __ctrl.BackColor = global::System.Drawing.Color.Transparent;
             __ctrl.CssClass = "PaddingAndTransparent";
         }
         
-        /// <summary>
-        /// __BuildControl__control8 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control8(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
             __ctrl.Visible = false;
         }
         
-        /// <summary>
-        /// __BuildControl__control9 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control9(global::System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
             __ctrl.Visible = false;
         }
         
-        /// <summary>
-        /// __BuildControlWebPartZone2 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.WebParts.WebPartZone @__BuildControlWebPartZone2() {
             global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl;
@@ -207,9 +168,6 @@ namespace ASP {
             return @__ctrl;
         }
         
-        /// <summary>
-        /// __BuildControlContent2 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent2(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
@@ -225,9 +183,6 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        </div>\r\n    </div>\r\n"));
         }
         
-        /// <summary>
-        /// __BuildControlTree 构建控件。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(websearch_aspx @__ctrl) {
             @__ctrl.Title = "";
@@ -242,9 +197,6 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n"));
         }
         
-        /// <summary>
-        /// FrameworkInitialize 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
@@ -254,17 +206,11 @@ namespace ASP {
             this.Request.ValidateInput();
         }
         
-        /// <summary>
-        /// GetTypeHashCode 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override int GetTypeHashCode() {
             return 779502877;
         }
         
-        /// <summary>
-        /// ProcessRequest 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override void ProcessRequest(global::System.Web.HttpContext context) {
             base.ProcessRequest(context);
