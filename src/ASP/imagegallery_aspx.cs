@@ -106,7 +106,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.WebParts.WebPartZone();
             this.WebPartZone1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ZoneTemplate = new global::System.Web.UI.CompiledTemplateBuilder(this.@__BuildControl__control2);
             @__ctrl.ID = "WebPartZone1";
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Percentage);
@@ -147,7 +147,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.WebParts.WebPartZone();
             this.WebPartZone2 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ZoneTemplate = new global::System.Web.UI.CompiledTemplateBuilder(this.@__BuildControl__control6);
             @__ctrl.ID = "WebPartZone2";
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Percentage);
@@ -188,7 +188,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.WebParts.WebPartZone();
             this.WebPartZone3 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ZoneTemplate = new global::System.Web.UI.CompiledTemplateBuilder(this.@__BuildControl__control10);
             @__ctrl.ID = "WebPartZone3";
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Percentage);
@@ -229,7 +229,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.WebParts.WebPartZone();
             this.WebPartZone4 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ZoneTemplate = new global::System.Web.UI.CompiledTemplateBuilder(this.@__BuildControl__control14);
             @__ctrl.ID = "WebPartZone4";
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Percentage);

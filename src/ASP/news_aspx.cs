@@ -102,7 +102,7 @@ namespace ASP {
             #line hidden
             
             #line 18 "News.aspx"
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
@@ -267,7 +267,7 @@ namespace ASP {
             #line hidden
             
             #line 48 "News.aspx"
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden

@@ -154,7 +154,7 @@ namespace ASP {
             #line hidden
             
             #line 19 "UserRegistration.aspx"
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
@@ -295,7 +295,7 @@ namespace ASP {
             #line hidden
             
             #line 42 "UserRegistration.aspx"
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden

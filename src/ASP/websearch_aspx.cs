@@ -107,7 +107,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.WebParts.WebPartZone();
             this.WebPartZone1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ZoneTemplate = new global::System.Web.UI.CompiledTemplateBuilder(this.@__BuildControl__control2);
             @__ctrl.ID = "WebPartZone1";
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Percentage);
@@ -152,7 +152,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.WebParts.WebPartZone();
             this.WebPartZone2 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ZoneTemplate = new global::System.Web.UI.CompiledTemplateBuilder(this.@__BuildControl__control6);
             @__ctrl.ID = "WebPartZone2";
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Percentage);
