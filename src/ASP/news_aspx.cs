@@ -361,14 +361,14 @@ namespace ASP {
             #line hidden
             
             #line 16 "News.aspx"
-            global::System.Web.UI.WebControls.WebParts.WebPartZone WebPartZone1;
+            global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl1;
 
             #line default
             #line hidden
-            WebPartZone1 = this.__BuildControlWebPartZone1();
+            @__ctrl1 = this.__BuildControlWebPartZone1();
 
             #line 16 "News.aspx"
-            __parser.AddParsedSubObject(WebPartZone1);
+            __parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
@@ -380,14 +380,14 @@ namespace ASP {
             #line hidden
             
             #line 46 "News.aspx"
-            global::System.Web.UI.WebControls.WebParts.WebPartZone WebPartZone2;
+            global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl2;
 
             #line default
             #line hidden
-            WebPartZone2 = this.__BuildControlWebPartZone2();
+            @__ctrl2 = this.__BuildControlWebPartZone2();
 
             #line 46 "News.aspx"
-            __parser.AddParsedSubObject(WebPartZone2);
+            __parser.AddParsedSubObject(@__ctrl2);
 
             #line default
             #line hidden

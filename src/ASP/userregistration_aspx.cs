@@ -70,14 +70,14 @@ namespace ASP {
             #line hidden
             
             #line 22 "UserRegistration.aspx"
-            global::ASP.webparts_menuflyout_ascx MENUFLYOUT1;
+            global::ASP.webparts_menuflyout_ascx @__ctrl1;
 
             #line default
             #line hidden
-            MENUFLYOUT1 = this.__BuildControlMENUFLYOUT1();
+            @__ctrl1 = this.__BuildControlMENUFLYOUT1();
 
             #line 22 "UserRegistration.aspx"
-            __parser.AddParsedSubObject(MENUFLYOUT1);
+            __parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
@@ -371,14 +371,14 @@ namespace ASP {
             #line hidden
             
             #line 17 "UserRegistration.aspx"
-            global::System.Web.UI.WebControls.WebParts.WebPartZone WebPartZone1;
+            global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl1;
 
             #line default
             #line hidden
-            WebPartZone1 = this.__BuildControlWebPartZone1();
+            @__ctrl1 = this.__BuildControlWebPartZone1();
 
             #line 17 "UserRegistration.aspx"
-            __parser.AddParsedSubObject(WebPartZone1);
+            __parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
@@ -390,14 +390,14 @@ namespace ASP {
             #line hidden
             
             #line 40 "UserRegistration.aspx"
-            global::System.Web.UI.WebControls.WebParts.WebPartZone WebPartZone2;
+            global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl2;
 
             #line default
             #line hidden
-            WebPartZone2 = this.__BuildControlWebPartZone2();
+            @__ctrl2 = this.__BuildControlWebPartZone2();
 
             #line 40 "UserRegistration.aspx"
-            __parser.AddParsedSubObject(WebPartZone2);
+            __parser.AddParsedSubObject(@__ctrl2);
 
             #line default
             #line hidden
