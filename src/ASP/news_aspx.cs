@@ -4,7 +4,6 @@ namespace ASP {
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class news_aspx : global::News, System.Web.IHttpHandler {
         
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlContent1(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -16,9 +15,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control2(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -31,9 +27,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control3(System.Web.UI.WebControls.TableStyle __ctrl) {
 
@@ -50,9 +43,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control4(System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
 
@@ -63,9 +53,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control5(System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
 
@@ -76,9 +63,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.WebParts.WebPartZone __BuildControlWebPartZone1() {
             global::System.Web.UI.WebControls.WebParts.WebPartZone __ctrl;
@@ -181,9 +165,6 @@ namespace ASP {
             return __ctrl;
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control6(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -196,9 +177,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control7(System.Web.UI.WebControls.TableStyle __ctrl) {
 
@@ -215,9 +193,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control8(System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
 
@@ -228,9 +203,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control9(System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
 
@@ -241,9 +213,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.WebParts.WebPartZone __BuildControlWebPartZone2() {
             global::System.Web.UI.WebControls.WebParts.WebPartZone __ctrl;
@@ -346,9 +315,6 @@ namespace ASP {
             return __ctrl;
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlContent2(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -399,9 +365,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlTree(global::ASP.news_aspx __ctrl) {
 
@@ -454,19 +417,11 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         private static bool @__initialized;
-        #pragma warning restore 0169
 
-        #pragma warning disable 0169
         private static object @__stringResource;
         
-        #pragma warning restore 0169
-        #pragma warning disable 0169
         private static object @__fileDependencies;
-        #pragma warning restore 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public news_aspx() {
             this.AppRelativeVirtualPath = "~/News.aspx";
@@ -528,7 +483,6 @@ namespace ASP {
             this.Server.ScriptTimeout = 30000000;
         }
         
-        #pragma warning disable 1998
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
@@ -540,16 +494,11 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.news_aspx.@__fileDependencies);
             this.Request.ValidateInput();
         }
-        #pragma warning restore 1998
         
-        
-        #pragma warning disable 0414
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override int GetTypeHashCode() {
             return 779502877;
         }
-        #pragma warning restore 0414
-
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override void ProcessRequest(System.Web.HttpContext context) {

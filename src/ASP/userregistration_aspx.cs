@@ -4,7 +4,6 @@ namespace ASP {
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class userregistration_aspx : global::UserRegistration, System.Web.IHttpHandler {
         
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlContent1(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -16,9 +15,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::ASP.webparts_menuflyout_ascx __BuildControlMENUFLYOUT1() {
             global::ASP.webparts_menuflyout_ascx __ctrl;
@@ -55,9 +51,6 @@ namespace ASP {
             return __ctrl;
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control2(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -89,9 +82,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control3(System.Web.UI.WebControls.TableStyle __ctrl) {
 
@@ -102,9 +92,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control4(System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
 
@@ -115,9 +102,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control5(System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
 
@@ -128,9 +112,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.WebParts.WebPartZone __BuildControlWebPartZone1() {
             global::System.Web.UI.WebControls.WebParts.WebPartZone __ctrl;
@@ -215,9 +196,6 @@ namespace ASP {
             return __ctrl;
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control6(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -230,9 +208,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control7(System.Web.UI.WebControls.TableStyle __ctrl) {
 
@@ -243,9 +218,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control8(System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
 
@@ -256,9 +228,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control9(System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
 
@@ -269,9 +238,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.WebParts.WebPartZone __BuildControlWebPartZone2() {
             global::System.Web.UI.WebControls.WebParts.WebPartZone __ctrl;
@@ -356,9 +322,6 @@ namespace ASP {
             return __ctrl;
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlContent2(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -409,9 +372,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlTree(global::ASP.userregistration_aspx __ctrl) {
 
@@ -458,19 +418,11 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         private static bool @__initialized;
-        #pragma warning restore 0169
 
-        #pragma warning disable 0169
         private static object @__stringResource;
         
-        #pragma warning restore 0169
-        #pragma warning disable 0169
         private static object @__fileDependencies;
-        #pragma warning restore 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public userregistration_aspx() {
             this.AppRelativeVirtualPath = "~/UserRegistration.aspx";
@@ -532,7 +484,6 @@ namespace ASP {
             this.Server.ScriptTimeout = 30000000;
         }
         
-        #pragma warning disable 1998
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
@@ -544,16 +495,11 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.userregistration_aspx.@__fileDependencies);
             this.Request.ValidateInput();
         }
-        #pragma warning restore 1998
         
-        
-        #pragma warning disable 0414
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override int GetTypeHashCode() {
             return -1906239286;
         }
-        #pragma warning restore 0414
-
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override void ProcessRequest(System.Web.HttpContext context) {
