@@ -4,7 +4,6 @@ namespace ASP {
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class userregistration_aspx : global::UserRegistration, System.Web.IHttpHandler {
         
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlContent1(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -16,9 +15,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::ASP.webparts_menuflyout_ascx __BuildControlMENUFLYOUT1() {
             global::ASP.webparts_menuflyout_ascx __ctrl;
@@ -55,9 +51,6 @@ namespace ASP {
             return __ctrl;
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control2(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -70,14 +63,14 @@ namespace ASP {
             #line hidden
             
             #line 22 "UserRegistration.aspx"
-            global::ASP.webparts_menuflyout_ascx MENUFLYOUT1;
+            global::ASP.webparts_menuflyout_ascx @__ctrl1;
 
             #line default
             #line hidden
-            MENUFLYOUT1 = this.__BuildControlMENUFLYOUT1();
+            @__ctrl1 = this.__BuildControlMENUFLYOUT1();
 
             #line 22 "UserRegistration.aspx"
-            __parser.AddParsedSubObject(MENUFLYOUT1);
+            __parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
@@ -89,9 +82,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control3(System.Web.UI.WebControls.TableStyle __ctrl) {
 
@@ -102,9 +92,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control4(System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
 
@@ -115,9 +102,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control5(System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
 
@@ -128,9 +112,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.WebParts.WebPartZone __BuildControlWebPartZone1() {
             global::System.Web.UI.WebControls.WebParts.WebPartZone __ctrl;
@@ -154,7 +135,7 @@ namespace ASP {
             #line hidden
             
             #line 19 "UserRegistration.aspx"
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
@@ -215,9 +196,6 @@ namespace ASP {
             return __ctrl;
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control6(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -230,9 +208,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control7(System.Web.UI.WebControls.TableStyle __ctrl) {
 
@@ -243,9 +218,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control8(System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
 
@@ -256,9 +228,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control9(System.Web.UI.WebControls.WebParts.WebPartVerb __ctrl) {
 
@@ -269,9 +238,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.WebParts.WebPartZone __BuildControlWebPartZone2() {
             global::System.Web.UI.WebControls.WebParts.WebPartZone __ctrl;
@@ -295,7 +261,7 @@ namespace ASP {
             #line hidden
             
             #line 42 "UserRegistration.aspx"
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
@@ -356,9 +322,6 @@ namespace ASP {
             return __ctrl;
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlContent2(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -371,14 +334,14 @@ namespace ASP {
             #line hidden
             
             #line 17 "UserRegistration.aspx"
-            global::System.Web.UI.WebControls.WebParts.WebPartZone WebPartZone1;
+            global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl1;
 
             #line default
             #line hidden
-            WebPartZone1 = this.__BuildControlWebPartZone1();
+            @__ctrl1 = this.__BuildControlWebPartZone1();
 
             #line 17 "UserRegistration.aspx"
-            __parser.AddParsedSubObject(WebPartZone1);
+            __parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
@@ -390,14 +353,14 @@ namespace ASP {
             #line hidden
             
             #line 40 "UserRegistration.aspx"
-            global::System.Web.UI.WebControls.WebParts.WebPartZone WebPartZone2;
+            global::System.Web.UI.WebControls.WebParts.WebPartZone @__ctrl2;
 
             #line default
             #line hidden
-            WebPartZone2 = this.__BuildControlWebPartZone2();
+            @__ctrl2 = this.__BuildControlWebPartZone2();
 
             #line 40 "UserRegistration.aspx"
-            __parser.AddParsedSubObject(WebPartZone2);
+            __parser.AddParsedSubObject(@__ctrl2);
 
             #line default
             #line hidden
@@ -409,9 +372,6 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlTree(global::ASP.userregistration_aspx __ctrl) {
 
@@ -458,19 +418,11 @@ namespace ASP {
             #line hidden
         }
         
-        #pragma warning restore 0169
-        
-        #pragma warning disable 0169
         private static bool @__initialized;
-        #pragma warning restore 0169
 
-        #pragma warning disable 0169
         private static object @__stringResource;
         
-        #pragma warning restore 0169
-        #pragma warning disable 0169
         private static object @__fileDependencies;
-        #pragma warning restore 0169
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public userregistration_aspx() {
             this.AppRelativeVirtualPath = "~/UserRegistration.aspx";
@@ -532,7 +484,6 @@ namespace ASP {
             this.Server.ScriptTimeout = 30000000;
         }
         
-        #pragma warning disable 1998
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
@@ -544,16 +495,11 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.userregistration_aspx.@__fileDependencies);
             this.Request.ValidateInput();
         }
-        #pragma warning restore 1998
         
-        
-        #pragma warning disable 0414
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override int GetTypeHashCode() {
             return -1906239286;
         }
-        #pragma warning restore 0414
-
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override void ProcessRequest(System.Web.HttpContext context) {
