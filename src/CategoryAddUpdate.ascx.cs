@@ -179,7 +179,7 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
         // Khi user click check Add then go next button
         if (Request.Form["checkAddGoNextHidden"] != null)
         {
-            option.CheckAddGoNext = (string)Request.Form["checkAddGoNextHidden"] == "true";
+            option.CheckAddGoNext = Request.Form["checkAddGoNextHidden"] == "true";
         }
         // Tao bien chua cac tham so cau hinh
         XsltArgumentList xslargs = new XsltArgumentList();
@@ -246,8 +246,8 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
         Util.SaveXmlDoc(doc, Server.MapPath("~/Xml/Category.xml.config"));
         //Save into Category_Number.xml.config
         string filePath = Util.AdminLocalPath + Util.FILE_PATH_SEPARATOR + "Xml" + Util.FILE_PATH_SEPARATOR;
-        int intCatID = (int)Util.CIntDef(txtCategoryID.Text, 0);
-        int intParentCatId = (int)Util.CIntDef(dropParentCategories.SelectedValue, 0); // Them vao parentID
+        int intCatID = Util.CIntDef(txtCategoryID.Text, 0);
+        int intParentCatId = Util.CIntDef(dropParentCategories.SelectedValue, 0); // Them vao parentID
 
         string strParentCatId = "";
 
@@ -360,8 +360,8 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
         xdocCategories.Save(Server.MapPath("~/Xml/Categories.xml.config"));
 
         // Save into Category_n.xml.config file
-        int intCatID = (int)Util.CIntDef(txtCategoryID.Text, 0);
-        int intParCatId = (int)Util.CIntDef(strParentCategoryID, 0);
+        int intCatID = Util.CIntDef(txtCategoryID.Text, 0);
+        int intParCatId = Util.CIntDef(strParentCategoryID, 0);
         string fileXml = @"~/Xml/Category_"+intCatID.ToString()+".xml.config";
         if (intParCatId > 0)
             fileXml = @"~/Xml/Category_" + intCatID.ToString() + "_" + intParCatId.ToString() + ".xml.config";
@@ -453,7 +453,7 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
             {
               string roleId=Util.GetRoleGuid(lsRoles);
               // Tach chuoi
-              string[] splits = roleId.Split(new Char[] { (Char)',' });
+              string[] splits = roleId.Split(new Char[] { ',' });
      
               // That chuoi
               for (int j = 0; j < splits.Length; j++)
