@@ -213,35 +213,35 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
 
         //Them thong tin vao file Category.xml.config
         XmlNode SectionNode = doc.SelectSingleNode("/categories").SelectSingleNode("sections/section[@guid='" + dropSections.SelectedValue + "']");
-        XmlElement child1 = doc.CreateElement("category");
-        child1.SetAttribute("guid", strGuid);
-        child1.SetAttribute("parentid", strParentCategoryID);//ParentID hiện chỉ nhận parentid giá trị id
-        child1.SetAttribute("enabled", bEnable.ToString());
-        child1.SetAttribute("sectionid", dropSections.SelectedValue.ToString());
-        child1.SetAttribute("template", dpTemplateNames.SelectedValue.ToString());
-        child1.SetAttribute("order", "0");
-        child1.SetAttribute("enTitle", txtCategoryEnTitle.Text);
-        child1.SetAttribute("viTitle", txtCategoryViTitle.Text);
-        child1.SetAttribute("enDescription", "");
-        child1.SetAttribute("viDescription", "");
-        child1.SetAttribute("isPublic", radioIsPublic.Checked.ToString());
-        child1.SetAttribute("rolesID",hdRoleGuids.Value);
-        child1.SetAttribute("linktomenu", "False");
-        child1.SetAttribute("menutype", "");
-        child1.SetAttribute("menuid", "");
-        child1.SetAttribute("owner", txtCategoryAlias.Text);
-        child1.SetAttribute("image", HiddenCategoryImageUrl.Value);
-        child1.SetAttribute("imagevideo", "");
-        child1.SetAttribute("sortcontentby", dropSortContentBy.SelectedValue);
-        child1.SetAttribute("sortcontentdirection", radioSortDirection.SelectedValue);
+        XmlElement categoryNode = doc.CreateElement("category");
+        categoryNode.SetAttribute("guid", strGuid);
+        categoryNode.SetAttribute("parentid", strParentCategoryID);//ParentID hiện chỉ nhận parentid giá trị id
+        categoryNode.SetAttribute("enabled", bEnable.ToString());
+        categoryNode.SetAttribute("sectionid", dropSections.SelectedValue.ToString());
+        categoryNode.SetAttribute("template", dpTemplateNames.SelectedValue.ToString());
+        categoryNode.SetAttribute("order", "0");
+        categoryNode.SetAttribute("enTitle", txtCategoryEnTitle.Text);
+        categoryNode.SetAttribute("viTitle", txtCategoryViTitle.Text);
+        categoryNode.SetAttribute("enDescription", "");
+        categoryNode.SetAttribute("viDescription", "");
+        categoryNode.SetAttribute("isPublic", radioIsPublic.Checked.ToString());
+        categoryNode.SetAttribute("rolesID",hdRoleGuids.Value);
+        categoryNode.SetAttribute("linktomenu", "False");
+        categoryNode.SetAttribute("menutype", "");
+        categoryNode.SetAttribute("menuid", "");
+        categoryNode.SetAttribute("owner", txtCategoryAlias.Text);
+        categoryNode.SetAttribute("image", HiddenCategoryImageUrl.Value);
+        categoryNode.SetAttribute("imagevideo", "");
+        categoryNode.SetAttribute("sortcontentby", dropSortContentBy.SelectedValue);
+        categoryNode.SetAttribute("sortcontentdirection", radioSortDirection.SelectedValue);
        
         string xml = "";
         xml = xml + "<seotitle vi=\"" + txtSeoTitle.Text.Replace("\"", "&quot;") + "\"></seotitle>";
         xml = xml + "<seodescription vi=\"" + txtSeoDescription.Text.Replace("\"", "&quot;") + "\"></seodescription>";
         xml = xml + "<seokeywords vi=\"" + txtSeoKeywords.Text.Replace("\"", "&quot;") + "\"></seokeywords>";
-        child1.SetAttribute("seo", xml);
+        categoryNode.SetAttribute("seo", xml);
 
-        SectionNode.AppendChild(child1);
+        SectionNode.AppendChild(categoryNode);
         //Add into Category.xml.config
         Util.SaveXmlDoc(doc, Server.MapPath("~/Xml/Category.xml.config"));
         //Save into Category_Number.xml.config
@@ -300,17 +300,17 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
 
         XmlDocument xdocSecLink = new XmlDocument();
         xdocSecLink.Load(Server.MapPath(fileXmlSecLink));
-        XmlElement rootNode = xdocSecLink.CreateElement("category");
-        rootNode.SetAttribute("guid", strGuid);
-        rootNode.SetAttribute("sectionid", dropSections.SelectedValue.ToString());
-        rootNode.SetAttribute("seclinks", radioApplyChilrenNodes.Checked.ToString());
-        rootNode.SetAttribute("ViewOrder", "0");
-        rootNode.SetAttribute("enTitle", txtCategoryEnTitle.Text);
-        rootNode.SetAttribute("viTitle", txtCategoryViTitle.Text);
-        rootNode.SetAttribute("enDescription", "");
-        rootNode.SetAttribute("viDescription", "");
-        rootNode.SetAttribute("isPublic", radioIsPublic.Checked.ToString());   
-        rootNode.SetAttribute("enabled", bEnable.ToString());         
+        XmlElement secLinkNode = xdocSecLink.CreateElement("category");
+        secLinkNode.SetAttribute("guid", strGuid);
+        secLinkNode.SetAttribute("sectionid", dropSections.SelectedValue.ToString());
+        secLinkNode.SetAttribute("seclinks", radioApplyChilrenNodes.Checked.ToString());
+        secLinkNode.SetAttribute("ViewOrder", "0");
+        secLinkNode.SetAttribute("enTitle", txtCategoryEnTitle.Text);
+        secLinkNode.SetAttribute("viTitle", txtCategoryViTitle.Text);
+        secLinkNode.SetAttribute("enDescription", "");
+        secLinkNode.SetAttribute("viDescription", "");
+        secLinkNode.SetAttribute("isPublic", radioIsPublic.Checked.ToString());   
+        secLinkNode.SetAttribute("enabled", bEnable.ToString());         
         if (radioIsPublic.Checked == false)
         {
             string strOutXml = CategoryController.GetCategoryTreeXmlOfAdmin(Server.MapPath("~/Xml/Categories.xml.config"));
@@ -321,32 +321,32 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
             hdRoleGuids.Value = GrantSpecialPermessionAccess(roles);
 
         }
-        rootNode.SetAttribute("rolesID", hdRoleGuids.Value);
-        rootNode.SetAttribute("menuid", dropLinkMenus.SelectedValue);
-        rootNode.SetAttribute("menutype", dropMenuTypes.SelectedItem.Value);
-        rootNode.SetAttribute("linktomenu", (dropMenuTypes.SelectedItem.Value == "none") ? "False" : "True");
+        secLinkNode.SetAttribute("rolesID", hdRoleGuids.Value);
+        secLinkNode.SetAttribute("menuid", dropLinkMenus.SelectedValue);
+        secLinkNode.SetAttribute("menutype", dropMenuTypes.SelectedItem.Value);
+        secLinkNode.SetAttribute("linktomenu", (dropMenuTypes.SelectedItem.Value == "none") ? "False" : "True");
 
-        xdocSecLink.SelectSingleNode("seclinks").AppendChild(rootNode);
+        xdocSecLink.SelectSingleNode("seclinks").AppendChild(secLinkNode);
         xdocSecLink.Save(Server.MapPath(fileXmlSecLink));
 
         //Update Categories.xml.config
         XmlDocument xdocCategories = new XmlDocument();
         xdocCategories.Load(Server.MapPath("~/Xml/Categories.xml.config"));
-        XmlElement rootNode1 = xdocCategories.CreateElement("category");
-        rootNode1.SetAttribute("guid", strGuid);
-        rootNode1.SetAttribute("newsid", txtCategoryID.Text);
-        rootNode1.SetAttribute("parentid", strParentCategoryID);
-        rootNode1.SetAttribute("sectionid", dropSections.SelectedValue.ToString());
-        rootNode1.SetAttribute("seclinks", radioApplyChilrenNodes.Checked.ToString());
-        rootNode1.SetAttribute("ViewOrder", "0");
-        rootNode1.SetAttribute("enTitle", txtCategoryEnTitle.Text);
-        rootNode1.SetAttribute("viTitle", txtCategoryViTitle.Text);
-        rootNode1.SetAttribute("image", HiddenCategoryImageUrl.Value);
-        rootNode1.SetAttribute("enDescription", "");
-        rootNode1.SetAttribute("viDescription", "");
-        rootNode1.SetAttribute("rolesID",hdRoleGuids.Value);
-        rootNode1.SetAttribute("isPublic", radioIsPublic.Checked.ToString());
-        rootNode1.SetAttribute("enabled", bEnable.ToString());          
+        XmlElement categoryNode = xdocCategories.CreateElement("category");
+        categoryNode.SetAttribute("guid", strGuid);
+        categoryNode.SetAttribute("newsid", txtCategoryID.Text);
+        categoryNode.SetAttribute("parentid", strParentCategoryID);
+        categoryNode.SetAttribute("sectionid", dropSections.SelectedValue.ToString());
+        categoryNode.SetAttribute("seclinks", radioApplyChilrenNodes.Checked.ToString());
+        categoryNode.SetAttribute("ViewOrder", "0");
+        categoryNode.SetAttribute("enTitle", txtCategoryEnTitle.Text);
+        categoryNode.SetAttribute("viTitle", txtCategoryViTitle.Text);
+        categoryNode.SetAttribute("image", HiddenCategoryImageUrl.Value);
+        categoryNode.SetAttribute("enDescription", "");
+        categoryNode.SetAttribute("viDescription", "");
+        categoryNode.SetAttribute("rolesID",hdRoleGuids.Value);
+        categoryNode.SetAttribute("isPublic", radioIsPublic.Checked.ToString());
+        categoryNode.SetAttribute("enabled", bEnable.ToString());          
         if (radioIsPublic.Checked == false)
         {
             string strOutXml = CategoryController.GetCategoryTreeXmlOfAdmin(Server.MapPath("~/Xml/Categories.xml.config"));
@@ -356,7 +356,7 @@ public partial class SollenorUserControls_CategoryAddUpdate : ControlBase
             hdRoleGuids.Value = GrantSpecialPermessionAccess(roles);
         }
 
-        xdocCategories.SelectSingleNode("categories").AppendChild(rootNode1);
+        xdocCategories.SelectSingleNode("categories").AppendChild(categoryNode);
         xdocCategories.Save(Server.MapPath("~/Xml/Categories.xml.config"));
 
         // Save into Category_n.xml.config file
