@@ -99,8 +99,7 @@ public partial class SollenorUserControls_MetaContentPreview : ControlBase
         if (txtID.Text != "" && txtID.Text != "0")
         {
           ArticleController ac = new ArticleController();
-          DataTable dtbl = ac.GetArticleByIdForCategory(int.Parse(txtID.Text), Session["language"].ToString(), 0);
-          return dtbl;
+          return ac.GetArticleByIdForCategory(int.Parse(txtID.Text), Session["language"].ToString(), 0);
         }
 
         return null;
