@@ -20,14 +20,14 @@ public partial class SollenorUserControls_MetaContentPreview : ControlBase
         #region user's role
         if (!IsPostBack)
         {
-            FileInfo[] strOfFileInfo;
-            strOfFileInfo = Util.GetTemplateNames("xsl.config", "content");
+            FileInfo[] arrFileInfo;
+            arrFileInfo = Util.GetTemplateNames("xsl.config", "content");
 
-            for (int i = 0; i < strOfFileInfo.Length; ++i)
+            for (int i = 0; i < arrFileInfo.Length; ++i)
             {
-                if (strOfFileInfo[i].Name.Split('.').Length <= 3)
+                if (arrFileInfo[i].Name.Split('.').Length <= 3)
                 {
-                    ListItem li = new ListItem(strOfFileInfo[i].Name.Split('.')[0], Server.MapPath(Util.SEG_FILE_PATH + "/" + strOfFileInfo[i].Name));
+                    ListItem li = new ListItem(arrFileInfo[i].Name.Split('.')[0], Server.MapPath(Util.SEG_FILE_PATH + "/" + arrFileInfo[i].Name));
                     dpTemplateNames.Items.Add(li);
                 }
             }
@@ -64,13 +64,13 @@ public partial class SollenorUserControls_MetaContentPreview : ControlBase
             }
         }
     }
-    public void ShowPreview(string arrMenuContent, string template)
+    public void ShowPreview(string xmlContent, string template)
     {
         this.strTemplateName = template;
 
         LoadTemplateFromResource(template);
 
-        NewsMenuContainer.InnerXml = Util.ApplyXslTransform(arrMenuContent, Util.CreateXslTransformForFile(template), Util.AddOtherParamInXls());
+        NewsMenuContainer.InnerXml = Util.ApplyXslTransform(xmlContent, Util.CreateXslTransformForFile(template), Util.AddOtherParamInXls());
     }
     public string GetTemplateNameTextCommandTriggered()
     {
