@@ -16,7 +16,7 @@ namespace ASP {
     using Resources;
 
     /// <summary>
-    /// Menu-bar control over SollenorUserControls_AdminMenuBarDeactive, which must declare the flag and
+    /// Menu-bar control over SollenorUserControls_AdminMenuBarDeactive, which holds the flag and
     /// button fields and the en_Click and vi_Click handlers wired below.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

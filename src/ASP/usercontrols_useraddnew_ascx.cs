@@ -19,8 +19,8 @@ namespace ASP {
     using Resources;
 
     /// <summary>
-    /// Add-user control over SollenorUserControls_UserAddNew, which must declare every field assigned
-    /// below and the two role click handlers, or this class cannot build.
+    /// Add-user control over SollenorUserControls_UserAddNew, which holds every field assigned
+    /// below and the two role click handlers.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class usercontrols_useraddnew_ascx : global::SollenorUserControls_UserAddNew {
