@@ -84,10 +84,10 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control2(global::System.Web.UI.Control __ctrl) {
-            global::System.Web.UI.WebControls.CheckBox dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control3();
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
+            global::System.Web.UI.WebControls.CheckBox __ctrl1;
+            __ctrl1 = @__BuildControl__control3();
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
             __ctrl.SetRenderMethodDelegate(delegate(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer) {
                 __w.Write("\r\n\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<th width=\"5%\" class=\"title\">#</th>\r\n\t\t\t\t\t\t\t<th width=\"5%\" class=\"title\">\r\n\t\t\t\t\t\t\t");
 parameterContainer.Controls[0].RenderControl(__w);
@@ -302,26 +302,26 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control4(global::System.Web.UI.Control __ctrl) {
-            global::System.Web.UI.DataBoundLiteralControl dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control5();
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
-            global::System.Web.UI.WebControls.CheckBox __ctrl1;
-            __ctrl1 = @__BuildControl__control6();
-            ctrl.AddParsedSubObject(__ctrl1);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n                                "));
-            global::System.Web.UI.WebControls.TextBox __ctrl2;
-            __ctrl2 = @__BuildControl__control7();
-            ctrl.AddParsedSubObject(__ctrl2);
-            global::System.Web.UI.DataBoundLiteralControl __ctrl3;
-            __ctrl3 = @__BuildControl__control8();
-            ctrl.AddParsedSubObject(__ctrl3);
-            global::System.Web.UI.WebControls.Label __ctrl4;
-            __ctrl4 = @__BuildControl__control9();
-            ctrl.AddParsedSubObject(__ctrl4);
-            global::System.Web.UI.DataBoundLiteralControl __ctrl5;
-            __ctrl5 = @__BuildControl__control10();
-            ctrl.AddParsedSubObject(__ctrl5);
+            global::System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = @__BuildControl__control5();
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            global::System.Web.UI.WebControls.CheckBox __ctrl2;
+            __ctrl2 = @__BuildControl__control6();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n                                "));
+            global::System.Web.UI.WebControls.TextBox __ctrl3;
+            __ctrl3 = @__BuildControl__control7();
+            __parser.AddParsedSubObject(__ctrl3);
+            global::System.Web.UI.DataBoundLiteralControl __ctrl4;
+            __ctrl4 = @__BuildControl__control8();
+            __parser.AddParsedSubObject(__ctrl4);
+            global::System.Web.UI.WebControls.Label __ctrl5;
+            __ctrl5 = @__BuildControl__control9();
+            __parser.AddParsedSubObject(__ctrl5);
+            global::System.Web.UI.DataBoundLiteralControl __ctrl6;
+            __ctrl6 = @__BuildControl__control10();
+            __parser.AddParsedSubObject(__ctrl6);
         }
         
         /// <summary>
@@ -525,26 +525,26 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control11(global::System.Web.UI.Control __ctrl) {
-            global::System.Web.UI.DataBoundLiteralControl dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control12();
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
-            global::System.Web.UI.WebControls.CheckBox __ctrl1;
-            __ctrl1 = @__BuildControl__control13();
-            ctrl.AddParsedSubObject(__ctrl1);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n                                "));
-            global::System.Web.UI.WebControls.TextBox __ctrl2;
-            __ctrl2 = @__BuildControl__control14();
-            ctrl.AddParsedSubObject(__ctrl2);
-            global::System.Web.UI.DataBoundLiteralControl __ctrl3;
-            __ctrl3 = @__BuildControl__control15();
-            ctrl.AddParsedSubObject(__ctrl3);
-            global::System.Web.UI.WebControls.Label __ctrl4;
-            __ctrl4 = @__BuildControl__control16();
-            ctrl.AddParsedSubObject(__ctrl4);
-            global::System.Web.UI.DataBoundLiteralControl __ctrl5;
-            __ctrl5 = @__BuildControl__control17();
-            ctrl.AddParsedSubObject(__ctrl5);
+            global::System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = @__BuildControl__control12();
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            global::System.Web.UI.WebControls.CheckBox __ctrl2;
+            __ctrl2 = @__BuildControl__control13();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n                                "));
+            global::System.Web.UI.WebControls.TextBox __ctrl3;
+            __ctrl3 = @__BuildControl__control14();
+            __parser.AddParsedSubObject(__ctrl3);
+            global::System.Web.UI.DataBoundLiteralControl __ctrl4;
+            __ctrl4 = @__BuildControl__control15();
+            __parser.AddParsedSubObject(__ctrl4);
+            global::System.Web.UI.WebControls.Label __ctrl5;
+            __ctrl5 = @__BuildControl__control16();
+            __parser.AddParsedSubObject(__ctrl5);
+            global::System.Web.UI.DataBoundLiteralControl __ctrl6;
+            __ctrl6 = @__BuildControl__control17();
+            __parser.AddParsedSubObject(__ctrl6);
         }
         
         /// <summary>
@@ -763,10 +763,10 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl.ApplyStyleSheetSkin(this.Page);
             
             __ctrl.ID = "NavigatorFirst";
-            global::System.Web.UI.WebControls.Image dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control33();
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
+            global::System.Web.UI.WebControls.Image __ctrl1;
+            __ctrl1 = @__BuildControl__control33();
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
             return __ctrl;
         }
 
@@ -783,12 +783,12 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl = new LegoWebAdmin.Controls.NavigatorItem();
             __ctrl.Type = LegoWebAdmin.Controls.NavigatorItemType.FIRST;
             ((global::System.Web.UI.Control)(__ctrl)).ID = "Navigatoritem1";
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
             global::System.Web.UI.WebControls.LinkButton __ctrl1;
             __ctrl1 = @__BuildControl__control32();
-            ctrl.AddParsedSubObject(__ctrl1);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t"));
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t"));
             return __ctrl;
         }
 
@@ -823,11 +823,11 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl = new LegoWebAdmin.Controls.NavigatorItem();
             __ctrl.Type = LegoWebAdmin.Controls.NavigatorItemType.FIRST_OFF;
             ((global::System.Web.UI.Control)(__ctrl)).ID = "Navigatoritem2";
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
-            global::System.Web.UI.WebControls.Image dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control35();
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
+            global::System.Web.UI.WebControls.Image __ctrl1;
+            __ctrl1 = @__BuildControl__control35();
+            __parser.AddParsedSubObject(__ctrl1);
             return __ctrl;
         }
 
@@ -863,10 +863,10 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl.ApplyStyleSheetSkin(this.Page);
             
             __ctrl.ID = "NavigatorPrev";
-            global::System.Web.UI.WebControls.Image dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control38();
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
+            global::System.Web.UI.WebControls.Image __ctrl1;
+            __ctrl1 = @__BuildControl__control38();
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
             return __ctrl;
         }
 
@@ -883,12 +883,12 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl = new LegoWebAdmin.Controls.NavigatorItem();
             __ctrl.Type = LegoWebAdmin.Controls.NavigatorItemType.PREVIOUS;
             ((global::System.Web.UI.Control)(__ctrl)).ID = "Navigatoritem3";
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
             global::System.Web.UI.WebControls.LinkButton __ctrl1;
             __ctrl1 = @__BuildControl__control37();
-            ctrl.AddParsedSubObject(__ctrl1);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t"));
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t"));
             return __ctrl;
         }
 
@@ -923,11 +923,11 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl = new LegoWebAdmin.Controls.NavigatorItem();
             __ctrl.Type = LegoWebAdmin.Controls.NavigatorItemType.PREVIOUS_OFF;
             ((global::System.Web.UI.Control)(__ctrl)).ID = "Navigatoritem4";
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
-            global::System.Web.UI.WebControls.Image dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control40();
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
+            global::System.Web.UI.WebControls.Image __ctrl1;
+            __ctrl1 = @__BuildControl__control40();
+            __parser.AddParsedSubObject(__ctrl1);
             return __ctrl;
         }
 
@@ -976,10 +976,10 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl.ApplyStyleSheetSkin(this.Page);
             
             __ctrl.ID = "Linkbutton1";
-            global::System.Web.UI.DataBoundLiteralControl dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control44();
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
+            global::System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = @__BuildControl__control44();
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
             return __ctrl;
         }
         
@@ -991,12 +991,12 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control42(global::System.Web.UI.Control __ctrl) {
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
             global::System.Web.UI.WebControls.LinkButton __ctrl1;
             __ctrl1 = @__BuildControl__control43();
-            ctrl.AddParsedSubObject(__ctrl1);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("&nbsp;"));
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("&nbsp;"));
         }
 
         /// <summary>
@@ -1039,10 +1039,10 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control45(global::System.Web.UI.Control __ctrl) {
-            global::System.Web.UI.DataBoundLiteralControl dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control46();
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
+            global::System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = @__BuildControl__control46();
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
         }
         
         /// <summary>
@@ -1128,10 +1128,10 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl.ApplyStyleSheetSkin(this.Page);
             
             __ctrl.ID = "NavigatorNext";
-            global::System.Web.UI.WebControls.Image dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control50();
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
+            global::System.Web.UI.WebControls.Image __ctrl1;
+            __ctrl1 = @__BuildControl__control50();
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
             return __ctrl;
         }
 
@@ -1148,12 +1148,12 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl = new LegoWebAdmin.Controls.NavigatorItem();
             __ctrl.Type = LegoWebAdmin.Controls.NavigatorItemType.NEXT;
             ((global::System.Web.UI.Control)(__ctrl)).ID = "Navigatoritem5";
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
             global::System.Web.UI.WebControls.LinkButton __ctrl1;
             __ctrl1 = @__BuildControl__control49();
-            ctrl.AddParsedSubObject(__ctrl1);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t"));
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t"));
             return __ctrl;
         }
 
@@ -1188,11 +1188,11 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl = new LegoWebAdmin.Controls.NavigatorItem();
             __ctrl.Type = LegoWebAdmin.Controls.NavigatorItemType.NEXT_OFF;
             ((global::System.Web.UI.Control)(__ctrl)).ID = "Navigatoritem6";
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
-            global::System.Web.UI.WebControls.Image dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control52();
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
+            global::System.Web.UI.WebControls.Image __ctrl1;
+            __ctrl1 = @__BuildControl__control52();
+            __parser.AddParsedSubObject(__ctrl1);
             return __ctrl;
         }
 
@@ -1228,10 +1228,10 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl.ApplyStyleSheetSkin(this.Page);
             
             __ctrl.ID = "NavigatorLast";
-            global::System.Web.UI.WebControls.Image dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control55();
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
+            global::System.Web.UI.WebControls.Image __ctrl1;
+            __ctrl1 = @__BuildControl__control55();
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
             return __ctrl;
         }
 
@@ -1248,12 +1248,12 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl = new LegoWebAdmin.Controls.NavigatorItem();
             __ctrl.Type = LegoWebAdmin.Controls.NavigatorItemType.LAST;
             ((global::System.Web.UI.Control)(__ctrl)).ID = "Navigatoritem7";
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
             global::System.Web.UI.WebControls.LinkButton __ctrl1;
             __ctrl1 = @__BuildControl__control54();
-            ctrl.AddParsedSubObject(__ctrl1);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t"));
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t"));
             return __ctrl;
         }
 
@@ -1288,11 +1288,11 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl = new LegoWebAdmin.Controls.NavigatorItem();
             __ctrl.Type = LegoWebAdmin.Controls.NavigatorItemType.LAST_OFF;
             ((global::System.Web.UI.Control)(__ctrl)).ID = "Navigatoritem8";
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
-            global::System.Web.UI.WebControls.Image dataBoundLiteralControl;
-            dataBoundLiteralControl = @__BuildControl__control57();
-            ctrl.AddParsedSubObject(dataBoundLiteralControl);
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t&nbsp;&nbsp;&nbsp;&nbsp;"));
+            global::System.Web.UI.WebControls.Image __ctrl1;
+            __ctrl1 = @__BuildControl__control57();
+            __parser.AddParsedSubObject(__ctrl1);
             return __ctrl;
         }
 
@@ -1308,45 +1308,45 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             LegoWebAdmin.Controls.Navigator __ctrl;
             __ctrl = new LegoWebAdmin.Controls.Navigator();
             ((global::System.Web.UI.Control)(__ctrl)).ID = "NavigatorNavigator";
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n &nbsp;&nbsp;&nbsp;&nbsp;"));
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n &nbsp;&nbsp;&nbsp;&nbsp;"));
             LegoWebAdmin.Controls.NavigatorItem __ctrl1;
             __ctrl1 = @__BuildControl__control31();
-            ctrl.AddParsedSubObject(__ctrl1);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n "));
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n "));
             LegoWebAdmin.Controls.NavigatorItem __ctrl2;
             __ctrl2 = @__BuildControl__control34();
-            ctrl.AddParsedSubObject(__ctrl2);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n "));
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n "));
             LegoWebAdmin.Controls.NavigatorItem __ctrl3;
             __ctrl3 = @__BuildControl__control36();
-            ctrl.AddParsedSubObject(__ctrl3);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n "));
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n "));
             LegoWebAdmin.Controls.NavigatorItem __ctrl4;
             __ctrl4 = @__BuildControl__control39();
-            ctrl.AddParsedSubObject(__ctrl4);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("&nbsp; \r\n"));
+            __parser.AddParsedSubObject(__ctrl4);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("&nbsp; \r\n"));
             LegoWebAdmin.Controls.Pager __ctrl5;
             __ctrl5 = @__BuildControl__control41();
-            ctrl.AddParsedSubObject(__ctrl5);
+            __parser.AddParsedSubObject(__ctrl5);
             global::System.Web.UI.DataBoundLiteralControl __ctrl6;
             __ctrl6 = @__BuildControl__control47();
-            ctrl.AddParsedSubObject(__ctrl6);
+            __parser.AddParsedSubObject(__ctrl6);
             LegoWebAdmin.Controls.NavigatorItem __ctrl7;
             __ctrl7 = @__BuildControl__control48();
-            ctrl.AddParsedSubObject(__ctrl7);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n "));
+            __parser.AddParsedSubObject(__ctrl7);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n "));
             LegoWebAdmin.Controls.NavigatorItem __ctrl8;
             __ctrl8 = @__BuildControl__control51();
-            ctrl.AddParsedSubObject(__ctrl8);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n "));
+            __parser.AddParsedSubObject(__ctrl8);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n "));
             LegoWebAdmin.Controls.NavigatorItem __ctrl9;
             __ctrl9 = @__BuildControl__control53();
-            ctrl.AddParsedSubObject(__ctrl9);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n "));
+            __parser.AddParsedSubObject(__ctrl9);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n "));
             LegoWebAdmin.Controls.NavigatorItem __ctrl10;
             __ctrl10 = @__BuildControl__control56();
-            ctrl.AddParsedSubObject(__ctrl10);
+            __parser.AddParsedSubObject(__ctrl10);
             ((global::System.Web.UI.Control)(__ctrl)).DataBinding += new System.EventHandler(this.@__DataBinding__control30);
             return __ctrl;
         }
@@ -1380,12 +1380,12 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
             __ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
             __ctrl.TemplateControl = this;
             __ctrl.ID = "divNavigator";
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\t\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\t\t"));
-            LegoWebAdmin.Controls.Navigator navigator;
-            navigator = @__BuildControl__control30();
-            ctrl.AddParsedSubObject(navigator);
-            ctrl.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t\t\t\r\n\t                        "));
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\t\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\t\t"));
+            LegoWebAdmin.Controls.Navigator __ctrl1;
+            __ctrl1 = @__BuildControl__control30();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t\t\t\r\n\t                        "));
             __ctrl.DataBinding += new System.EventHandler(this.@__DataBinding__control29);
             return __ctrl;
         }
@@ -1415,11 +1415,11 @@ __w.Write("</th>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\
         private void __BuildControl__control18(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.WebControls.DropDownList __ctrl1;
             __ctrl1 = @__BuildControl__control19();
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(__ctrl1);
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
             global::System.Web.UI.HtmlControls.HtmlGenericControl __ctrl2;
             __ctrl2 = @__BuildControl__control29();
-            ctrl.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(__ctrl2);
             __ctrl.SetRenderMethodDelegate(delegate(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer) {
                 __w.Write("\r\n\t\t\t\t\t\t\t</tbody>\t\t\r\n\t\t\t\t\t\t\t<tfoot>\t\t\t\t\t\r\n\t\t\t\t\t\t\t<tr>\t\t\r\n\t\t\t\t\t\t\t<td colspan=\"3\" align=\"center\">\r\n\t\t\t\t\t\t\t    ");
 __w.Write(Resources.strings.Display_Text);
@@ -1461,16 +1461,16 @@ __w.Write("\r\n\t                        &nbsp;\r\n\t\t\t\t\t\t\t</td>\t\t\t\t\t
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlTree(global::ASP.usercontrols_linkrelatedcontents_ascx __ctrl) {
-            global::System.Web.UI.WebControls.DropDownList ddl1;
-            ddl1 = @__BuildControldropSections();
-            global::System.Web.UI.IParserAccessor ctrl = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            ctrl.AddParsedSubObject(ddl1);
-            global::System.Web.UI.WebControls.DropDownList ddl2;
-            ddl2 = @__BuildControldropCategories();
-            ctrl.AddParsedSubObject(ddl2);
-            global::System.Web.UI.WebControls.Repeater tb;
-            tb = @__BuildControlmetaContentManagerRepeater();
-            ctrl.AddParsedSubObject(tb);
+            global::System.Web.UI.WebControls.DropDownList __ctrl1;
+            __ctrl1 = @__BuildControldropSections();
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            global::System.Web.UI.WebControls.DropDownList __ctrl2;
+            __ctrl2 = @__BuildControldropCategories();
+            __parser.AddParsedSubObject(__ctrl2);
+            global::System.Web.UI.WebControls.Repeater __ctrl3;
+            __ctrl3 = @__BuildControlmetaContentManagerRepeater();
+            __parser.AddParsedSubObject(__ctrl3);
             __ctrl.SetRenderMethodDelegate(delegate(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer) {
                 __w.Write("\r\n\r\n\r\n<table width=\"100%\" cellpadding=\"2\" cellspacing=\"2\">\r\n<tbody>\r\n<tr>\r\n<td></td>\r\n<td align=\"right\" valign=\"middle\" style=\"width:100px\"><b>");
 __w.Write(Resources.strings.Section_Text);
