@@ -91,9 +91,9 @@ namespace ASP {
         
         public void @__DataBind__control5(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem Container;
-            System.Web.UI.DataBoundLiteralControl t = ((System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((System.Web.UI.WebControls.RepeaterItem)(t.BindingContainer));
-            t.SetDataBoundString(0, System.Convert.ToString(((this._commonparameterManagerData.PageNumber-1) 
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(((this._commonparameterManagerData.PageNumber-1) 
                             * this._commonparameterManagerData.RecordsPerPage) + Container.ItemIndex+1, System.Globalization.CultureInfo.CurrentCulture));
         }
         
@@ -147,14 +147,14 @@ namespace ASP {
         
         public void @__DataBind__control8(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem Container;
-            System.Web.UI.DataBoundLiteralControl t = ((System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((System.Web.UI.WebControls.RepeaterItem)(t.BindingContainer));
-            t.SetDataBoundString(0, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_NAME"), System.Globalization.CultureInfo.CurrentCulture)));
-            t.SetDataBoundString(1, System.Web.HttpUtility.UrlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_NAME"), System.Globalization.CultureInfo.CurrentCulture)));
-            t.SetDataBoundString(2, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_VI_VALUE"), System.Globalization.CultureInfo.CurrentCulture)));
-            t.SetDataBoundString(3, System.Web.HttpUtility.UrlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_NAME"), System.Globalization.CultureInfo.CurrentCulture)));
-            t.SetDataBoundString(4, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_EN_VALUE"), System.Globalization.CultureInfo.CurrentCulture)));
-            t.SetDataBoundString(5, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_DESCRIPTION"), System.Globalization.CultureInfo.CurrentCulture)));
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_NAME"), System.Globalization.CultureInfo.CurrentCulture)));
+            target.SetDataBoundString(1, System.Web.HttpUtility.UrlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_NAME"), System.Globalization.CultureInfo.CurrentCulture)));
+            target.SetDataBoundString(2, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_VI_VALUE"), System.Globalization.CultureInfo.CurrentCulture)));
+            target.SetDataBoundString(3, System.Web.HttpUtility.UrlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_NAME"), System.Globalization.CultureInfo.CurrentCulture)));
+            target.SetDataBoundString(4, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_EN_VALUE"), System.Globalization.CultureInfo.CurrentCulture)));
+            target.SetDataBoundString(5, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_DESCRIPTION"), System.Globalization.CultureInfo.CurrentCulture)));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -188,9 +188,9 @@ namespace ASP {
         
         public void @__DataBind__control10(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem Container;
-            System.Web.UI.DataBoundLiteralControl t = ((System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((System.Web.UI.WebControls.RepeaterItem)(t.BindingContainer));
-            t.SetDataBoundString(0, System.Convert.ToString(((this._commonparameterManagerData.PageNumber-1) 
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(((this._commonparameterManagerData.PageNumber-1) 
                             * this._commonparameterManagerData.RecordsPerPage) + Container.ItemIndex+1, System.Globalization.CultureInfo.CurrentCulture));
         }
         
@@ -244,14 +244,14 @@ namespace ASP {
         
         public void @__DataBind__control13(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem Container;
-            System.Web.UI.DataBoundLiteralControl t = ((System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((System.Web.UI.WebControls.RepeaterItem)(t.BindingContainer));
-            t.SetDataBoundString(0, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_NAME"), System.Globalization.CultureInfo.CurrentCulture)));
-            t.SetDataBoundString(1, System.Web.HttpUtility.UrlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_NAME"), System.Globalization.CultureInfo.CurrentCulture)));
-            t.SetDataBoundString(2, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_VI_VALUE"), System.Globalization.CultureInfo.CurrentCulture)));
-            t.SetDataBoundString(3, System.Web.HttpUtility.UrlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_NAME"), System.Globalization.CultureInfo.CurrentCulture)));
-            t.SetDataBoundString(4, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_EN_VALUE"), System.Globalization.CultureInfo.CurrentCulture)));
-            t.SetDataBoundString(5, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_DESCRIPTION"), System.Globalization.CultureInfo.CurrentCulture)));
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_NAME"), System.Globalization.CultureInfo.CurrentCulture)));
+            target.SetDataBoundString(1, System.Web.HttpUtility.UrlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_NAME"), System.Globalization.CultureInfo.CurrentCulture)));
+            target.SetDataBoundString(2, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_VI_VALUE"), System.Globalization.CultureInfo.CurrentCulture)));
+            target.SetDataBoundString(3, System.Web.HttpUtility.UrlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_NAME"), System.Globalization.CultureInfo.CurrentCulture)));
+            target.SetDataBoundString(4, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_EN_VALUE"), System.Globalization.CultureInfo.CurrentCulture)));
+            target.SetDataBoundString(5, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(((System.Web.UI.WebControls.RepeaterItem)(Container)).DataItem, "PARAMETER_DESCRIPTION"), System.Globalization.CultureInfo.CurrentCulture)));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -519,9 +519,9 @@ namespace ASP {
         
         public void @__DataBind__control40(object sender, System.EventArgs e) {
             LegoWebAdmin.Controls.PagerItem Container;
-            System.Web.UI.DataBoundLiteralControl t = ((System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((LegoWebAdmin.Controls.PagerItem)(t.BindingContainer));
-            t.SetDataBoundString(0, System.Convert.ToString(((LegoWebAdmin.Controls.PagerItem)(Container)).PageNumber.ToString(), System.Globalization.CultureInfo.CurrentCulture));
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((LegoWebAdmin.Controls.PagerItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(((LegoWebAdmin.Controls.PagerItem)(Container)).PageNumber.ToString(), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -560,9 +560,9 @@ namespace ASP {
         
         public void @__DataBind__control42(object sender, System.EventArgs e) {
             System.Web.UI.Control Container;
-            System.Web.UI.DataBoundLiteralControl t = ((System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = t.BindingContainer;
-            t.SetDataBoundString(0, System.Convert.ToString(((LegoWebAdmin.Controls.PagerItem)(Container)).PageNumber.ToString(), System.Globalization.CultureInfo.CurrentCulture));
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = target.BindingContainer;
+            target.SetDataBoundString(0, System.Convert.ToString(((LegoWebAdmin.Controls.PagerItem)(Container)).PageNumber.ToString(), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -597,9 +597,9 @@ namespace ASP {
         
         public void @__DataBind__control43(object sender, System.EventArgs e) {
             LegoWebAdmin.Controls.Navigator Container;
-            System.Web.UI.DataBoundLiteralControl t = ((System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((LegoWebAdmin.Controls.Navigator)(t.BindingContainer));
-            t.SetDataBoundString(0, System.Convert.ToString(((LegoWebAdmin.Controls.Navigator)(Container)).MaxPage.ToString(), System.Globalization.CultureInfo.CurrentCulture));
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((LegoWebAdmin.Controls.Navigator)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(((LegoWebAdmin.Controls.Navigator)(Container)).MaxPage.ToString(), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
