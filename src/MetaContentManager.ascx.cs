@@ -5,11 +5,9 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
+using LegoWebAdmin.Controls;
 
 using System.Data.SqlClient;
-using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
-using System.Web.UI.HtmlControls;
 
 using System.Xml.Serialization;
 using System.Security.Authentication;
