@@ -67,7 +67,7 @@ namespace ASP {
         
         private void __Render__control2(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer) {
             __w.Write(" ");
-            __w.Write(LegoWebSite.Buslgic.CommonParameters.get_COMMON_PARAMETER_VALUE("WEBSITE_TITLE"));
+            __w.Write(LegoWebSite.Buslgic.CommonParameters.COMMON_PARAMETER_VALUE("WEBSITE_TITLE"));
             __w.Write(" ");
         }
         
@@ -762,21 +762,21 @@ namespace ASP {
             __w.Write("\r\n                    \r\n              \r\n           <div style=\"clear:both\"></div>\r\n           <div id=\"" +
                     "sollenor-footer\">\r\n                 <div id=\"sollenor-footer-info\">\r\n                 " +
                     "    <span class=\"footer-title\">");
-            __w.Write(LegoWebSite.Buslgic.CommonParameters.get_COMMON_PARAMETER_VALUE("ORGANIZATION_NAME"));
+            __w.Write(LegoWebSite.Buslgic.CommonParameters.COMMON_PARAMETER_VALUE("ORGANIZATION_NAME"));
             __w.Write("</span>\r\n                     <br />\r\n                     <span clas" +
                     "s=\"btext\">");
-            __w.Write(LegoWebSite.Buslgic.CommonParameters.get_COMMON_PARAMETER_VALUE("ORGANIZATION_ADDRESS"));
+            __w.Write(LegoWebSite.Buslgic.CommonParameters.COMMON_PARAMETER_VALUE("ORGANIZATION_ADDRESS"));
             __w.Write("\r\n                         ");
             parameterContainer.Controls[9].RenderControl(__w);
             __w.Write(" \r\n                         <br />\r\n                            Tel:");
-            __w.Write(LegoWebSite.Buslgic.CommonParameters.get_COMMON_PARAMETER_VALUE("ORGANIZATION_PHONE"));
+            __w.Write(LegoWebSite.Buslgic.CommonParameters.COMMON_PARAMETER_VALUE("ORGANIZATION_PHONE"));
             __w.Write("/Fax:");
-            __w.Write(LegoWebSite.Buslgic.CommonParameters.get_COMMON_PARAMETER_VALUE("ORGANIZATION_FAX"));
+            __w.Write(LegoWebSite.Buslgic.CommonParameters.COMMON_PARAMETER_VALUE("ORGANIZATION_FAX"));
             __w.Write("  \r\n                         <br />\r\n                            Email:<a href=" +
                     "\"mailto:");
-            __w.Write(LegoWebSite.Buslgic.CommonParameters.get_COMMON_PARAMETER_VALUE("ORGANIZATION_EMAIL"));
+            __w.Write(LegoWebSite.Buslgic.CommonParameters.COMMON_PARAMETER_VALUE("ORGANIZATION_EMAIL"));
             __w.Write("\">");
-            __w.Write(LegoWebSite.Buslgic.CommonParameters.get_COMMON_PARAMETER_VALUE("ORGANIZATION_EMAIL"));
+            __w.Write(LegoWebSite.Buslgic.CommonParameters.COMMON_PARAMETER_VALUE("ORGANIZATION_EMAIL"));
             this.WriteUTF8ResourceString(__w, 365, 319, true);
         }
         

@@ -15,11 +15,5 @@ namespace LegoWebSite.Buslgic
             string column = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "vi" ? "PARAMETER_VI_VALUE" : "PARAMETER_EN_VALUE";
             return Convert.ToString(SqlHelper.ExecuteScalar("SELECT " + column + " FROM LEGOWEB_COMMON_PARAMETERS WHERE PARAMETER_NAME = @p0", name));
         }
-
-        // The same under the name the public master page calls.
-        public static string get_COMMON_PARAMETER_VALUE(string name)
-        {
-            return COMMON_PARAMETER_VALUE(name);
-        }
     }
 }
