@@ -75,7 +75,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
                     if (tempCheckbox.Checked == true)
                     {
                         categoryId = tempCategoryIdTextbox.Text;
-                        categoryManagerGA.CategorySwitchOrder_UpAndDown(categoryId, _categoryManagerData.UserId, ControlBase.LanguageCode, 1);
+                        categoryController.CategorySwitchOrder_UpAndDown(categoryId, _categoryManagerData.UserId, ControlBase.LanguageCode, 1);
                     }
                 }
             }
@@ -109,7 +109,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
                     if (tempCheckbox.Checked == true)
                     {
                         categoryId = tempCategoryIdTextbox.Text;
-                        categoryManagerGA.CategorySwitchOrder_UpAndDown(categoryId, _categoryManagerData.UserId, ControlBase.LanguageCode, 0);
+                        categoryController.CategorySwitchOrder_UpAndDown(categoryId, _categoryManagerData.UserId, ControlBase.LanguageCode, 0);
                     }
                 }
             }
@@ -151,7 +151,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
                         var tempCategoryIdTextbox = (TextBox)rptItem.FindControl("txtCategoryId");
                         if (tempCheckbox.Checked == true)
                         {
-                            categoryDto = categoryManagerGA.CategoryDeleteCategoryByCategoryId(tempCategoryIdTextbox.Text, _categoryManagerData.UserId);
+                            categoryDto = categoryController.CategoryDeleteCategoryByCategoryId(tempCategoryIdTextbox.Text, _categoryManagerData.UserId);
                             if (!string.IsNullOrEmpty(categoryDto.VietnameseImage))
                             {
                                 if (System.IO.File.Exists(HttpContext.Current.Server.MapPath(@"\Upload\Images\CategoryImage" + categoryDto.VietnameseImage)))
@@ -320,7 +320,7 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
         }
     }
 
-    private CategoryController categoryManagerGA = new CategoryController();
+    private CategoryController categoryController = new CategoryController();
 
     // The categories selected before the list was loaded again, selected again after.
     private System.Collections.Generic.List<string> _selectedCategories = new System.Collections.Generic.List<string>();
@@ -380,8 +380,8 @@ public partial class SollenorUserControls_CategoryManager : ControlBaseSollenor
     // Shows the page asked for (the last one when there are fewer now) of the section's categories.
     private void LoadCategoryManager()
     {
-        _categoryManagerData.SetRecordCount(categoryManagerGA.CountCategories(SectionId));
-        categoryManagerRepeater.DataSource = categoryManagerGA.GetCategories(SectionId, _categoryManagerData.PageNumber, _categoryManagerData.RecordsPerPage);
+        _categoryManagerData.SetRecordCount(categoryController.CountCategories(SectionId));
+        categoryManagerRepeater.DataSource = categoryController.GetCategories(SectionId, _categoryManagerData.PageNumber, _categoryManagerData.RecordsPerPage);
         categoryManagerRepeater.DataBind();
         foreach (RepeaterItem rptItem in categoryManagerRepeater.Items)
             ((CheckBox)rptItem.FindControl("chkSelect")).Checked = _selectedCategories.Contains(((TextBox)rptItem.FindControl("txtCategoryId")).Text);
