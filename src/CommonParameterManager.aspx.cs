@@ -1,6 +1,6 @@
 /*
  * Handles the parameter page's edit, new and delete link clicks by calling the matching method on
- * CommonParameterManager1. Edit and new then call MagicResponseWriteEnd. Delete instead queues a
+ * CommonParameterManager1. Edit and new then call EndResponseIfRedirected. Delete instead queues a
  * script that reloads the list page.
  */
 using System;
@@ -18,7 +18,7 @@ public partial class Administrator_CommonParameterManager : LegoWebGUILayer.Lego
     protected void linkEditButton_Click(object sender, EventArgs e)
     {
         CommonParameterManager1.EditData();
-        this.MagicResponseWriteEnd(); 
+        this.EndResponseIfRedirected(); 
     }
     protected void linkDeleteButton_Click(object sender, EventArgs e)
     {
@@ -29,7 +29,7 @@ public partial class Administrator_CommonParameterManager : LegoWebGUILayer.Lego
     protected void linkNewButton_Click(object sender, EventArgs e)
     {
         CommonParameterManager1.NewData();
-        this.MagicResponseWriteEnd(); 
+        this.EndResponseIfRedirected(); 
     }
 
     protected void returnToList()

@@ -16,7 +16,7 @@ namespace LegoWebGUILayer
 
         // Ends the request once a control has answered it with a redirect (Response.Redirect(url, false)), so the
         // page is not rendered behind it; otherwise the page goes on.
-        public void MagicResponseWriteEnd()
+        public void EndResponseIfRedirected()
         {
             if (Response.IsRequestBeingRedirected)
                 Response.End();
